@@ -995,7 +995,7 @@ namespace X12GraphBatch {
             string loc = System.Reflection.Assembly.GetExecutingAssembly().Location;
             // The log is in the appl subfolder when settings share the program folder, and in the
             // settings folder otherwise.
-            loc = loc.Substring(0, loc.LastIndexOf("\\"));            
+            loc = Path.GetDirectoryName(loc);
             if (loc.ToLower().Equals(this.sSettingsDirectory.ToLower())) {
                 loc += "\\appl\\X13GBatLog.sas";
             } else {

@@ -57,11 +57,11 @@ namespace X12GraphBatch
                         {
                             // An empty setting, or a folder that does not exist, means the
                             // settings file is kept beside the executable.
-                            sSettingsDirectory = assembly.Location.Substring(0,assembly.Location.LastIndexOf("\\"));
+                            sSettingsDirectory = Path.GetDirectoryName(assembly.Location);
                         }
                         else if (!new DirectoryInfo(sDir).Exists)
                         {
-                            sSettingsDirectory = assembly.Location.Substring(0,assembly.Location.LastIndexOf("\\"));
+                            sSettingsDirectory = Path.GetDirectoryName(assembly.Location);
                         }
                         else
                         {
@@ -154,7 +154,7 @@ namespace X12GraphBatch
                         // Any failure while locating or reading settings leaves a usable state:
                         // the executable's folder and default settings. That folder is also where
                         // closing the form writes the file.
-                        sSettingsDirectory = assembly.Location.Substring(0,assembly.Location.LastIndexOf("\\"));
+                        sSettingsDirectory = Path.GetDirectoryName(assembly.Location);
                         xgbSettings = new X13GBSettings();
                     }
                 }
