@@ -1067,6 +1067,8 @@ namespace X12GraphBatch
 					lstNames.Items.Add(k.ElementName);
 					lstOvNames.Items.Add(k.ElementName);
 				}
+				lstNames.SelectionMode = SelectionMode.MultiSimple;
+				lstOvNames.SelectionMode = SelectionMode.MultiSimple;
 				maxSelectable=3;
 			}
 			else if (kew.Equals("Overlay Graphs (log scale) for Comparing Two Series"))

@@ -151,7 +151,7 @@ namespace X12GraphBatch
 			if(writeSAS.anglelabel)
 				rdbHorizontal.Checked = true;
 			else
-				rdbHorizontal.Checked = false;
+				rdbVertical.Checked = true;
 			string[] colors = writeSAS.colors;
 
 			// colors holds eight entries: series 0 to 6 and then the grid colour at index 7. An
@@ -287,8 +287,8 @@ namespace X12GraphBatch
 				}
 			}else
 				cbxFont1.SelectedIndex = 5;
-			// Note that the fallback indexes are swapped against font1: an unknown font2 shows
-			// index 5, an empty one index 3.
+			// The same fallback indexes as font1: an unknown font2 shows index 3, an empty one
+			// index 5.
 			if(!writeSAS.font2.Equals( "")){
 				string sss = writeSAS.font2.Trim();
 				if(sss.ToLower().Equals("centb"))
@@ -304,10 +304,10 @@ namespace X12GraphBatch
 					if(cbxFont2.Items.Contains(sss))
 						cbxFont2.SelectedItem = sss;
 					else
-						cbxFont2.SelectedIndex = 5;
+						cbxFont2.SelectedIndex = 3;
 				}
 			}else
-				cbxFont2.SelectedIndex = 3;
+				cbxFont2.SelectedIndex = 5;
 			txtFontSize.Text = writeSAS.fontsize.ToString();
 			txtSpectrumSize.Text = writeSAS.spectsize.ToString();
 
@@ -334,6 +334,7 @@ namespace X12GraphBatch
 				cbxGridlineMo.SelectedIndex = 0;
 
 			rdbOutlineNo.Checked = writeSAS.graphoutline;
+			rdbOutlineYes.Checked = !writeSAS.graphoutline;
 
 			rdbTS06.Checked = writeSAS.chfreq;
 

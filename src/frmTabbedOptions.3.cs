@@ -691,9 +691,9 @@ namespace X12GraphBatch
 				return false;
 			}
 			oneLine = oneLine.Replace("%let anglelabel =","").Trim(trimmer);
-			// Stored inverted: a saved "no" sets anglelabel to true. RecordAxisChanges sets it
-			// from rdbVertical.
-			if(oneLine.Equals("no"))
+			// Stored inverted: a saved "no" or an empty value (horizontal labels, as WriteOutProgram
+			// writes them) sets anglelabel to true, which LoadTabs shows as Horizontal.
+			if(oneLine.Equals("no") || oneLine.Equals(""))
 			{
 				writeSAS.anglelabel = true;
 			}
@@ -800,12 +800,11 @@ namespace X12GraphBatch
 				}
 			}
 
-			// dashevery is required even though the two lines before it are optional.
+			// This line is newer and therefore not required; without it dashevery keeps its default.
 			oneLine = sReader.ReadLine();
 			if (oneLine.IndexOf("%let dashevery =") == -1)
 			{
-				sReader.Close();
-				return false;
+				oneLine = "";
 			}
 			oneLine = oneLine.Replace("%let dashevery =", "").Trim(trimmer);
 			if (!oneLine.Equals(""))
@@ -1049,7 +1048,7 @@ namespace X12GraphBatch
 			//Error check
 			if((ytest1 == "" && ytest2 != "") || (ytest1 != "" && ytest2 == ""))
 			{
-				toReturn = "A value must be entered for both the maximum and the minimum y-value.\n\n";
+				toReturn += "A value must be entered for both the maximum and the minimum y-value.\n\n";
 			}
 
 			if(ytest1 != "")
@@ -1138,8 +1137,8 @@ namespace X12GraphBatch
 					toReturn = toReturn + txtYDivisor.Text.Trim() + " is not a valid value for the y-divisor.\n\n";
 				}
 			}
-			// anglelabel stores true for vertical labels. ReadInProgram sets it true when the
-			// saved line says "no".
+			// anglelabel stores true for vertical labels, written as "yes". ReadInProgram reads it
+			// back inverted, true for horizontal, as LoadTabs expects.
 			writeSAS.anglelabel = rdbVertical.Checked;
 
 			if(toReturn.Equals(""))

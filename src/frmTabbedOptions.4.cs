@@ -807,9 +807,7 @@ namespace X12GraphBatch {
                                     restoreToSavedDefaultsToolStripMenuItem.Visible = true;
                                     restoreToSavedDefaultsToolStripMenuItem.Text = "Restore User S&ettings" + " " + program;
                                 } else {
-                                    // No space comes before "is", so the name and text run
-                                    // together in the message.
-                                    MessageBox.Show(program + "is not a valid X-13-Graph Batch program.", "Error");
+                                    MessageBox.Show(program + " is not a valid X-13-Graph Batch program.", "Error");
                                 }
                             }
                         }
@@ -965,9 +963,9 @@ namespace X12GraphBatch {
                     fullProgram = sSettingsDirectory + "\\x13gbatch.sas";
                     FileInfo fileToDel = new FileInfo(fullProgram);
                     if (!fileToDel.Exists) {
-                        // Create returns an open FileStream that is not closed here, so the file
-                        // may stay locked until it is collected.
-                        fileToDel.Create();
+                        // Create returns an open FileStream; it is closed so that Run can write
+                        // the file.
+                        fileToDel.Create().Close();
                     }
                 } catch {
                     // If the default file was out of the directory, then we can't recreate it.
