@@ -94,16 +94,16 @@ namespace X12GraphBatch
             // 
             this.btnRestoreDefault.Location = new System.Drawing.Point(12, 200);
             this.btnRestoreDefault.Name = "btnRestoreDefault";
-            this.btnRestoreDefault.Size = new System.Drawing.Size(98, 23);
+            this.btnRestoreDefault.Size = new System.Drawing.Size(110, 23);
             this.btnRestoreDefault.TabIndex = 3;
             this.btnRestoreDefault.Text = "Restore &Defaults";
             this.btnRestoreDefault.Click += new System.EventHandler(this.btnRestoreDefault_Click);
             // 
             // btnOK
             // 
-            this.btnOK.Location = new System.Drawing.Point(116, 200);
+            this.btnOK.Location = new System.Drawing.Point(128, 200);
             this.btnOK.Name = "btnOK";
-            this.btnOK.Size = new System.Drawing.Size(75, 23);
+            this.btnOK.Size = new System.Drawing.Size(70, 23);
             this.btnOK.TabIndex = 4;
             this.btnOK.Text = "OK";
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
@@ -111,9 +111,9 @@ namespace X12GraphBatch
             // btnCancel
             // 
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Location = new System.Drawing.Point(197, 200);
+            this.btnCancel.Location = new System.Drawing.Point(202, 200);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCancel.Size = new System.Drawing.Size(70, 23);
             this.btnCancel.TabIndex = 5;
             this.btnCancel.Text = "Cancel";
             // 
