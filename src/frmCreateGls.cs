@@ -966,12 +966,16 @@ namespace X12GraphBatch
 								templist = lkeFTD;
 								graph = new KeyElement(graphKey, "", "Special FTD");
 							}
+							else
+							{
+								templist = new List<KeyElement>();
+								graph = new KeyElement(graphKey, "", graphKey);
+							}
 
-							// A keyword that matches no branch leaves templist null. That line
-							// then adds nothing to the full-names view but is still copied to the
-							// output view below. The two views then disagree in group count, and
-							// the row-to-line maps in the remove methods rely on those counts
-							// matching.
+							// A keyword that matches no branch gets an empty list, so its line is
+							// shown under the keyword with its raw codes. Every line copied to the
+							// output view below then has its group in the full-names view, as the
+							// row-to-line maps in the remove methods need.
 							if (templist != null)
 							{
 								graphElements.Add(graph);
@@ -1486,7 +1490,8 @@ namespace X12GraphBatch
 				{
 					selectedIndices.Add(lstNames.SelectedIndex);
 				}
-				if (lstNames.SelectedIndices.Count == 1)
+				// As in lstOvNames_SelectedIndexChanged, Add needs one item in each list.
+				if (lstNames.SelectedIndices.Count == 1 && lstOvNames.SelectedIndices.Count == 1)
 				{
 					btnAdd.Enabled = true;
 				}
@@ -1667,6 +1672,7 @@ namespace X12GraphBatch
 			graphElements.Clear();
 			lstListView.Items.Clear();
 			lstGlsView.Items.Clear();
+			graphListSelectedIndices.Clear();
 			btnWrite.Enabled = false;
 		}
 
@@ -1776,12 +1782,13 @@ namespace X12GraphBatch
 			{
 				// The writer overwrites any existing file at fileDirectory. The dialog closes
 				// whether the write succeeds or fails.
-				StreamWriter swGLS = new StreamWriter(fileDirectory);
-				for (int i = 0; i < lstGlsView.Items.Count; i++)
+				using (StreamWriter swGLS = new StreamWriter(fileDirectory))
 				{
-					swGLS.WriteLine(lstGlsView.Items[i].ToString());
+					for (int i = 0; i < lstGlsView.Items.Count; i++)
+					{
+						swGLS.WriteLine(lstGlsView.Items[i].ToString());
+					}
 				}
-				swGLS.Close();
 				this.Close();
 			}
 			catch (UnauthorizedAccessException uae)

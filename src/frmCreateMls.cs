@@ -60,19 +60,20 @@ namespace X12GraphBatch
             {
                 try
                 {
-                    StreamReader mlsReader = new StreamReader(fileDirectory);
-                    string srings = "";
-                    // Blank lines in an existing file are dropped. Any read error leaves whatever
-                    // lines were already loaded and goes on quietly.
-                    while (mlsReader.Peek() != -1)
+                    using (StreamReader mlsReader = new StreamReader(fileDirectory))
                     {
-                        srings = mlsReader.ReadLine();
-                        if (!srings.Equals(""))
+                        string srings = "";
+                        // Blank lines in an existing file are dropped. Any read error leaves
+                        // whatever lines were already loaded, closes the file and goes on quietly.
+                        while (mlsReader.Peek() != -1)
                         {
-                            this.lstMLS.Items.Add(srings);
+                            srings = mlsReader.ReadLine();
+                            if (!srings.Equals(""))
+                            {
+                                this.lstMLS.Items.Add(srings);
+                            }
                         }
                     }
-                    mlsReader.Close();
                 }
                 catch
                 {
@@ -232,12 +233,13 @@ namespace X12GraphBatch
             {
                 // The StreamWriter overwrites the existing file. Whether or not the write
                 // succeeds, the window always closes.
-                StreamWriter mlsWriter = new StreamWriter(this.fileDirectory);
-                for (int i = 0; i < lstMLS.Items.Count; i++)
+                using (StreamWriter mlsWriter = new StreamWriter(this.fileDirectory))
                 {
-                    mlsWriter.WriteLine(lstMLS.Items[i].ToString());
+                    for (int i = 0; i < lstMLS.Items.Count; i++)
+                    {
+                        mlsWriter.WriteLine(lstMLS.Items[i].ToString());
+                    }
                 }
-                mlsWriter.Close();
                 this.Close();
             }
             catch (UnauthorizedAccessException exc)

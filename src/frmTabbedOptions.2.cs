@@ -477,7 +477,7 @@ namespace X12GraphBatch
 			}
 
 			if(rdbIndivFiles.Checked){
-				string sss = writeSAS.devname;
+				string sss = writeSAS.devname.ToLower();
 				// Contains and StartsWith are used so that device variants such as "gif" names or
 				// "bmp" names map to the same file type.
 				if(sss.Contains("gif"))
@@ -510,7 +510,7 @@ namespace X12GraphBatch
 					txtOFFileName.Text = writeSAS.graphfilename;
 					txtIFFileName.Text = writeSAS.graphfilename;
 				}
-				if(writeSAS.devname.Equals("html")){
+				if(writeSAS.devname.ToLower().Equals("html")){
 					rdbOFHtml.Checked = true;
 				}
 			}

@@ -15,7 +15,7 @@ namespace X12GraphBatch
 		/// "%let name =" per line. Returns false when the file is missing, the header is not an
 		/// batch header, or any required line is out of place. Values that don't parse
 		/// keep the defaults set by the new SASForm. ReadLine returns null at the end of the file,
-		/// so a file cut short throws rather than returning false.
+		/// so a file cut short before graphoutline throws rather than returning false.
 		/// </summary>
 		private bool ReadInProgram(string programName)
 		{
@@ -42,6 +42,9 @@ namespace X12GraphBatch
 			writeSAS.writeOutDirectory = oInfo.FullName;
 
 			StreamReader sReader = new StreamReader(oInfo.FullName);
+			// The finally below also closes the reader when a line cut short or malformed throws.
+			try
+			{
 			string oneLine = sReader.ReadLine();
 
 			//First line. Check it's the graph version (batch)
@@ -776,8 +779,9 @@ namespace X12GraphBatch
 				writeSAS.graphoutline = true;
 			}
 
-			//This line is newer and therefore not required.
-			oneLine = sReader.ReadLine();
+			//This line is newer and therefore not required. The file may end here, and the next
+			//line is read only when this one is found, so a missing line loses none after it.
+			oneLine = sReader.ReadLine() ?? "";
 			if(oneLine.IndexOf("%let chfreq =") > -1)
 			{
 				//Not a bad file.
@@ -786,10 +790,10 @@ namespace X12GraphBatch
 				{
 					writeSAS.chfreq = true;
 				}
+				oneLine = sReader.ReadLine() ?? "";
 			}
 
 			//This line is newer and therefore not required.
-			oneLine = sReader.ReadLine();
 			if (oneLine.IndexOf("%let yyonecolor =") > -1)
 			{
 				//Not a bad file.
@@ -798,10 +802,10 @@ namespace X12GraphBatch
 				{
 					writeSAS.yyonecolor = oneLine;
 				}
+				oneLine = sReader.ReadLine() ?? "";
 			}
 
 			// This line is newer and therefore not required; without it dashevery keeps its default.
-			oneLine = sReader.ReadLine();
 			if (oneLine.IndexOf("%let dashevery =") == -1)
 			{
 				oneLine = "";
@@ -823,7 +827,11 @@ namespace X12GraphBatch
 
 			sReader.Close();
 			return true;
-
+			}
+			finally
+			{
+				sReader.Close();
+			}
 		}
 
 		#endregion

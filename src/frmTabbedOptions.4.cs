@@ -815,7 +815,8 @@ namespace X12GraphBatch {
                         MessageBox.Show("No stored settings were found.");
                     }
                 }
-            } catch {
+            } catch (Exception exc) {
+                MessageBox.Show("The stored settings could not be opened. " + exc.Message, "Error");
             }
         }
 
@@ -877,8 +878,12 @@ namespace X12GraphBatch {
                     // dialog.
                     writeSAS.writeOutDirectory = currentSasProgram;
 
-                    // WriteOutProgram is reached whatever the checks above returned; sError and
-                    // errorPage are not read afterwards.
+                    // As in Run, settings that a tab refuses are reported and not written.
+                    if (!sError.Equals("")) {
+                        MessageBox.Show("The following errors were found. " + "\n" + "They must be corrected before the program can be saved." + "\n" + "\n" + sError, "Errors Found", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        TabControl1.SelectedTab = errorPage;
+                        return;
+                    }
                     WriteOutProgram();
                 }
             }
@@ -935,6 +940,11 @@ namespace X12GraphBatch {
                 // program, and the default if so chosen.
                 writeSAS.writeOutDirectory = newProg;
 
+                if (!sError.Equals("")) {
+                    MessageBox.Show("The following errors were found. " + "\n" + "They must be corrected before the program can be saved." + "\n" + "\n" + sError, "Errors Found", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    TabControl1.SelectedTab = errorPage;
+                    return;
+                }
                 WriteOutProgram();
 
                 currentSasProgram = newProg;
@@ -1030,6 +1040,7 @@ namespace X12GraphBatch {
                     MessageBox.Show("The SAS log will be created after the program is run in SAS.");
                 }
             } catch {
+                MessageBox.Show("The SAS log " + loc + " could not be opened.", "Error");
             }
         }
 

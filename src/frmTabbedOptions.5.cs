@@ -79,9 +79,17 @@ namespace X12GraphBatch
                                 readerSettings.DtdProcessing = DtdProcessing.Prohibit;
                                 readerSettings.XmlResolver = null;
                                 XmlReader xmlReader = XmlReader.Create(textReader, readerSettings);
-                                xgbSettings = (X13GBSettings)serializer.Deserialize(xmlReader);
-                                xmlReader.Close();
-                                textReader.Close();
+                                // A malformed file throws here; the file is still closed, so that
+                                // closing the form can write it anew.
+                                try
+                                {
+                                    xgbSettings = (X13GBSettings)serializer.Deserialize(xmlReader);
+                                }
+                                finally
+                                {
+                                    xmlReader.Close();
+                                    textReader.Close();
+                                }
 
                             string directory = xgbSettings.FtdDirectory;
                             // A directory without a trailing backslash gets one, so the dataset

@@ -97,13 +97,29 @@ namespace X13GraphBatch.Tests
             gls.btnWrite.PerformClick();
             Assert.Equal(new[] { "overlay: ori", "#overlay2: ori : trn" }, File.ReadAllLines(file).Select(l => l.Trim()));
 
+            // A line whose graph keyword the editor does not know is shown under that keyword.
+            File.WriteAllText(file, File.ReadAllText(file).Replace("#overlay2", "future: ab cd\n#overlay2"));
             var reopened = new frmCreateGls { IsNew = false, FileDirectory = file, ProjectName = "retail" };
             reopened.Show();
-            Assert.Equal(new[] { "Overlay", "   Original Series", "Overlay Comparison", "   Original Series", " Second Series Items:", "   Trend" },
+            Assert.Equal(new[] { "Overlay", "   Original Series", "future", "   ab", "   cd", "Overlay Comparison", "   Original Series", " Second Series Items:", "   Trend" },
                 reopened.lstListView.Items.Cast<string>());
+            // Removing the line after it removes that line's rows, not the unknown line's.
+            reopened.tabChooseView.SelectedTab = reopened.tbpGlsView;
+            reopened.lstGlsView.SetSelected(2, true);
+            reopened.btnRemove.PerformClick();
+            Assert.Equal(new[] { "Overlay", "   Original Series", "future", "   ab", "   cd" }, reopened.lstListView.Items.Cast<string>());
+
+            // Clear List forgets the rows selected before it.
+            reopened.tabChooseView.SelectedTab = reopened.tbpListView;
+            reopened.lstListView.SetSelected(2, true);
             reopened.btnRemoveAll.PerformClick();
             Assert.Empty(reopened.lstGlsView.Items);
             Assert.Empty(reopened.lstListView.Items);
+            reopened.cbxKey.SelectedItem = "Overlay Graphs (original scale)";
+            Pick(reopened.lstNames, "Trend");
+            reopened.btnAdd.PerformClick();
+            reopened.lstListView.SetSelected(1, true);
+            Assert.Equal(2, reopened.lstListView.SelectedItems.Count);
             reopened.Close();
         }
 

@@ -12,7 +12,12 @@ namespace X13GraphBatch.Tests
         {
             Ui.Answer(() => Ui.Click(form, "saveAsToolStripMenuItem_Click"), f =>
             {
-                var dialog = (frmSaveAs)f;
+                var dialog = f as frmSaveAs;
+                if (dialog == null)
+                {
+                    f.DialogResult = DialogResult.OK;
+                    return;
+                }
                 dialog.txtProgramName.Text = name;
                 dialog.btnOK.PerformClick();
             });
@@ -79,6 +84,16 @@ namespace X13GraphBatch.Tests
             Assert.Contains("Overwrite current settings sales?", messages);
             Assert.Contains("%let subtitle = %nrstr(Monthly sales);", Stored("sales"));
 
+            // Neither Save nor Save As writes settings that a tab refuses.
+            form.txtFontSize.Text = "big";
+            form.txtSubtitle.Text = "Weekly sales";
+            messages = Ui.Reply(DialogResult.Yes, () => Ui.Click(form, "saveToolStripMenuItem_Click"));
+            Assert.Contains("Font size value must be an integer between 10 and 200.", messages);
+            Assert.Equal(form.tabFont, form.TabControl1.SelectedTab);
+            Assert.Contains("%let subtitle = %nrstr(Monthly sales);", Stored("sales"));
+            SaveAs(form, "weekly");
+            Assert.False(File.Exists(Path.Combine(Ui.Settings, "weekly.sas")));
+
             // Save As on a stored name asks first; No keeps the dialog open.
             Ui.Answer(() => Ui.Click(form, "saveAsToolStripMenuItem_Click"), f =>
             {
@@ -109,6 +124,9 @@ namespace X13GraphBatch.Tests
             Assert.Contains("%let anglelabel = ;", Stored("horizontal"));
             form.rdbVertical.Checked = true;
             form.rdbOutlineYes.Checked = true;
+            Ui.Get<CheckBox>(form, "chkYYColor").Checked = true;
+            Ui.Get<ComboBox>(form, "cbxYYColor").SelectedIndex = 3;
+            Ui.Get<ComboBox>(form, "cbxDashEvery").SelectedIndex = 2;
             SaveAs(form, "vertical");
             Ui.Reply(DialogResult.OK, () => Ui.Click(form, "newProgramToolStripMenuItem_Click"));
 
@@ -130,6 +148,16 @@ namespace X13GraphBatch.Tests
             File.WriteAllText(Path.Combine(Ui.Settings, "older.sas"), older);
             form.txtSubtitle.Text = "";
             Assert.Equal("", Open(form, "older"));
+            Assert.Equal("Quarterly sales", form.txtSubtitle.Text);
+            // One without the chfreq line keeps the lines after it; one that ends after graphoutline opens.
+            string[] lines = Stored("vertical").Split('\n');
+            File.WriteAllText(Path.Combine(Ui.Settings, "nochfreq.sas"), string.Join("\n", lines.Where(l => !l.StartsWith("%let chfreq"))));
+            Assert.Equal("", Open(form, "nochfreq"));
+            Assert.Equal(3, Ui.Get<ComboBox>(form, "cbxYYColor").SelectedIndex);
+            Assert.Equal(2, Ui.Get<ComboBox>(form, "cbxDashEvery").SelectedIndex);
+            File.WriteAllText(Path.Combine(Ui.Settings, "short.sas"), string.Join("\n", lines.TakeWhile(l => !l.StartsWith("%let chfreq"))));
+            form.txtSubtitle.Text = "";
+            Assert.Equal("", Open(form, "short"));
             Assert.Equal("Quarterly sales", form.txtSubtitle.Text);
 
             File.WriteAllText(Path.Combine(Ui.Settings, "notes.sas"), "data notes; run;\n");
