@@ -611,8 +611,15 @@ namespace X12GraphBatch
                 xgbSettings.SASProgram = defaultSasProgram;
                 XmlSerializer serializer = new XmlSerializer(typeof(X13GBSettings));
                 TextWriter textWriter = new StreamWriter(sSettingsDirectory + "\\x13gbConfig.xml");
-                serializer.Serialize(textWriter, xgbSettings);
-                textWriter.Close();
+                // A failed write still closes the file.
+                try
+                {
+                    serializer.Serialize(textWriter, xgbSettings);
+                }
+                finally
+                {
+                    textWriter.Close();
+                }
             }
             catch { }
         }
