@@ -53,7 +53,7 @@ namespace X12GraphBatch
         private Panel pnlElements2;
 
 		private int maxSelectable = 3;
-		private bool RunMe = true;
+		private bool runListViewSelection = true;
 		private IContainer components;
         private List<int> selectedIndices = new List<int>();
 		private List<int> selectedIndices2 = new List<int>();
@@ -678,11 +678,11 @@ namespace X12GraphBatch
 						// keyword, and the rest holds element codes separated by single spaces
 						// once repeated spaces are collapsed.
 						string graphKey = instream.Substring(0, instream.IndexOf(":")).Trim();
-						string kew = instream.Substring(instream.IndexOf(":") + 1).Trim();
+						string codes = instream.Substring(instream.IndexOf(":") + 1).Trim();
 						char[] charsToTrim = {' '};
-						while (kew.Contains("  "))
+						while (codes.Contains("  "))
 						{
-							kew = kew.Replace("  ", " ");
+							codes = codes.Replace("  ", " ");
 						}
 						// A power line has no fixed element list, so every token is kept as its
 						// own element, with the raw value as both code and name.
@@ -690,7 +690,7 @@ namespace X12GraphBatch
 						{
 							graphElements.Add(new KeyElement("power", "", "Power"));
 							lstListView.Items.Add("Power");
-							string[] items = kew.Split(charsToTrim);
+							string[] items = codes.Split(charsToTrim);
 							foreach (string item in items)
 							{
 								graphElements.Add(new KeyElement("power", item, item));
@@ -701,16 +701,16 @@ namespace X12GraphBatch
 						{
 							graphElements.Add(new KeyElement("overlay2", "", "Overlay Comparison"));
 							lstListView.Items.Add("Overlay Comparison");
-							string kew2 = "";
+							string secondCodes = "";
 							// A second colon in a comparison line separates first-series codes
 							// from second-series codes. Example: "overlay2: sa trn : ori" gives
 							// first series sa, trn and second series ori.
-							if (kew.Contains(":"))
+							if (codes.Contains(":"))
 							{
-								kew2 = kew.Substring(kew.IndexOf(":") + 1).Trim();
-								kew = kew.Substring(0, kew.IndexOf(":")).Trim();
+								secondCodes = codes.Substring(codes.IndexOf(":") + 1).Trim();
+								codes = codes.Substring(0, codes.IndexOf(":")).Trim();
 							}
-							string[] items = kew.Split(charsToTrim);
+							string[] items = codes.Split(charsToTrim);
 							foreach (string item in items)
 							{
 								int counter = 0;
@@ -731,14 +731,14 @@ namespace X12GraphBatch
 									lstListView.Items.Add("   " + item);
 								}
 							}
-							if (!kew2.Equals(""))
+							if (!secondCodes.Equals(""))
 							{
 								// The ":" marker entry stands in for the " Second Series Items:"
 								// row, so the two lists stay index-aligned and the selection and
 								// removal logic can find the second-series boundary.
 								graphElements.Add(new KeyElement("overlay2", ":", "Overlay Comparison"));
 								lstListView.Items.Add(" Second Series Items:");
-								items = kew2.Split(charsToTrim);
+								items = secondCodes.Split(charsToTrim);
 								foreach (string item in items)
 								{
 									int counter = 0;
@@ -765,11 +765,11 @@ namespace X12GraphBatch
 						{
 							graphElements.Add(new KeyElement("seas2", "", "Seasonal Comparison"));
 							lstListView.Items.Add("Seasonal Comparison");
-							string kew2 = "";
-							if (kew.Contains(":"))
+							string secondCodes = "";
+							if (codes.Contains(":"))
 							{
-								kew2 = kew.Substring(kew.IndexOf(":") + 1).Trim();
-								kew = kew.Substring(0, kew.IndexOf(":")).Trim();
+								secondCodes = codes.Substring(codes.IndexOf(":") + 1).Trim();
+								codes = codes.Substring(0, codes.IndexOf(":")).Trim();
 							}
 							// A seasonal comparison takes the whole text on each side of the colon
 							// as one code, not a space-separated list, in line with the
@@ -778,7 +778,7 @@ namespace X12GraphBatch
 							bool found = false;
 							while (!found && counter < lkeSeasComp.Count)
 							{
-								if (kew.Equals(lkeSeasComp[counter].ElementCode))
+								if (codes.Equals(lkeSeasComp[counter].ElementCode))
 								{
 									graphElements.Add(lkeSeasComp[counter]);
 									lstListView.Items.Add("   " + lkeSeasComp[counter].ElementName);
@@ -788,10 +788,10 @@ namespace X12GraphBatch
 							}
 							if (!found)
 							{
-								graphElements.Add(new KeyElement("seas2", kew, kew));
-								lstListView.Items.Add("   " + kew);
+								graphElements.Add(new KeyElement("seas2", codes, codes));
+								lstListView.Items.Add("   " + codes);
 							}
-							if (!kew2.Equals(""))
+							if (!secondCodes.Equals(""))
 							{
 								graphElements.Add(new KeyElement("seas2", ":", "Seasonal Comparison"));
 								lstListView.Items.Add(" Second Series Items:");
@@ -799,7 +799,7 @@ namespace X12GraphBatch
 								found = false;
 								while (!found && counter < lkeSeasComp.Count)
 								{
-									if (kew2.Equals(lkeSeasComp[counter].ElementCode))
+									if (secondCodes.Equals(lkeSeasComp[counter].ElementCode))
 									{
 										graphElements.Add(lkeSeasComp[counter]);
 										lstListView.Items.Add("   " + lkeSeasComp[counter].ElementName);
@@ -809,8 +809,8 @@ namespace X12GraphBatch
 								}
 								if (!found)
 								{
-									graphElements.Add(new KeyElement("seas2", kew2, kew2));
-									lstListView.Items.Add("   " + kew2);
+									graphElements.Add(new KeyElement("seas2", secondCodes, secondCodes));
+									lstListView.Items.Add("   " + secondCodes);
 								}
 							}
 						}
@@ -818,7 +818,7 @@ namespace X12GraphBatch
 						else
 						{
 							List<KeyElement> templist = null;
-							string[] items = kew.Split(charsToTrim);
+							string[] items = codes.Split(charsToTrim);
 							KeyElement graph = new KeyElement("", "", "");
 							// Plain overlay lines accept both original-scale and log-scale codes,
 							// and plain component lines accept codes from every component group. A
@@ -1035,8 +1035,8 @@ namespace X12GraphBatch
 			selectedIndices.Clear();
 			selectedIndices2.Clear();
 
-			string kew = cbxKey.SelectedItem.ToString();
-			if (kew.Equals("Overlay Graphs for Comparing Two Series"))
+			string graphType = cbxKey.SelectedItem.ToString();
+			if (graphType.Equals("Overlay Graphs for Comparing Two Series"))
 			{
                 // Panels are removed before being re-added so that each occupies exactly one cell
                 // of the layout, whatever the previous choice was.
@@ -1075,7 +1075,7 @@ namespace X12GraphBatch
 				lstOvNames.SelectionMode = SelectionMode.MultiSimple;
 				maxSelectable=3;
 			}
-			else if (kew.Equals("Overlay Graphs (log scale) for Comparing Two Series"))
+			else if (graphType.Equals("Overlay Graphs (log scale) for Comparing Two Series"))
 			{
 				if (tableLayoutPanel1.Controls.Contains(pnlElements2))
 				{
@@ -1111,7 +1111,7 @@ namespace X12GraphBatch
 				lstOvNames.SelectionMode = SelectionMode.MultiSimple;
 				maxSelectable=3;
 			}
-			else if (kew.Equals("Seasonal Overlay Graphs for Comparing Two Adjustments"))
+			else if (graphType.Equals("Seasonal Overlay Graphs for Comparing Two Adjustments"))
 			{
 				if (tableLayoutPanel1.Controls.Contains(pnlElements2))
 				{
@@ -1147,7 +1147,7 @@ namespace X12GraphBatch
 				lstOvNames.SelectionMode = SelectionMode.One;
 				maxSelectable=1;
 			}
-			else if (kew.Equals("Power Graphs"))
+			else if (graphType.Equals("Power Graphs"))
 			{
 				if (tableLayoutPanel1.Controls.Contains(pnlElements2))
 				{
@@ -1198,7 +1198,7 @@ namespace X12GraphBatch
 				// The "Overlay" prefix test runs only in this generic branch, after the comparison
 				// overlays were handled above. Here it matches the two single-series overlay
 				// choices.
-				if (kew.StartsWith("Overlay"))
+				if (graphType.StartsWith("Overlay"))
 				{
 					lblElements1.Text = "Select up to three elements to plot on one graph.";
 					maxSelectable = 3;
@@ -1213,119 +1213,119 @@ namespace X12GraphBatch
 				// titles such as "Spectrum Graphs" and "Forecast Graphs" are tested with Equals
 				// before their broader StartsWith forms; reordering them would send the plain
 				// choices to the comparison lists.
-				if (kew.StartsWith("Overlay Graphs (or"))
+				if (graphType.StartsWith("Overlay Graphs (or"))
 				{
 					thislist = lkeOverlay;
 				}
-				else if (kew.StartsWith("Overlay Graphs (lo"))
+				else if (graphType.StartsWith("Overlay Graphs (lo"))
 				{
 					thislist=lkeLogOverlay;
 				}
-				else if (kew.Contains("(factors)"))
+				else if (graphType.Contains("(factors)"))
 				{
 					thislist=lkeCompFactors;
 				}
-				else if (kew.Contains("(overlay elements)"))
+				else if (graphType.Contains("(overlay elements)"))
 				{
 					thislist = lkeCompOverlay;
 				}
-				else if (kew.Contains("(overlay logs)"))
+				else if (graphType.Contains("(overlay logs)"))
 				{
 					thislist = lkeCompLogOverlay;
 				}
-				else if (kew.Contains("(outlier elements)"))
+				else if (graphType.Contains("(outlier elements)"))
 				{
 					thislist = lkeCompOutlier;
 				}
-				else if (kew.Contains("(outlier logs)"))
+				else if (graphType.Contains("(outlier logs)"))
 				{
 					thislist = lkeCompLogOutlier;
 				}
-				else if (kew.Contains("(weights"))
+				else if (graphType.Contains("(weights"))
 				{
 					thislist = lkeCompWeights;
 				}
-				else if (kew.Equals("Spectrum Graphs"))
+				else if (graphType.Equals("Spectrum Graphs"))
 				{
 					thislist = lkeSpectrum;
 				}
-				else if (kew.StartsWith("Spectrum"))
+				else if (graphType.StartsWith("Spectrum"))
 				{
 					thislist = lkeSpectrumComp;
 				}
-				else if (kew.StartsWith("Special Seas"))
+				else if (graphType.StartsWith("Special Seas"))
 				{
 					thislist=lkeSeasonal;
 				}
-				else if (kew.Equals("Forecast Graphs"))
+				else if (graphType.Equals("Forecast Graphs"))
 				{
 					thislist=lkeForecast;
 				}
-				else if (kew.StartsWith("Forecast"))
+				else if (graphType.StartsWith("Forecast"))
 				{
 					thislist = lkeCompForecast;
 				}
-				else if (kew.Equals("History Graphs"))
+				else if (graphType.Equals("History Graphs"))
 				{
 					thislist = lkeHistory;
 				}
-				else if (kew.Equals("Sliding Spans Graphs"))
+				else if (graphType.Equals("Sliding Spans Graphs"))
 				{
 					thislist=lkeSlidingSpans;
 				}
-				else if (kew.StartsWith("SEATS Filter"))
+				else if (graphType.StartsWith("SEATS Filter"))
 				{
 					thislist = lkeFilter;
 				}
-				else if (kew.StartsWith("SEATS"))
+				else if (graphType.StartsWith("SEATS"))
 				{
 					thislist=lkeSeats;
 				}
-				else if (kew.StartsWith("ACF"))
+				else if (graphType.StartsWith("ACF"))
 				{
 					thislist=lkeAcf;
 				}
-				else if (kew.StartsWith("Maximum Outlier"))
+				else if (graphType.StartsWith("Maximum Outlier"))
 				{
 					thislist=lkeOutlierTVal;
 				}
-				else if (kew.StartsWith("Maximum Absolute"))
+				else if (graphType.StartsWith("Maximum Absolute"))
 				{
 					thislist=lkeAbsOutlierTVal;
 				}
-				else if (kew.StartsWith("First"))
+				else if (graphType.StartsWith("First"))
 				{
 					thislist=lkeFirstDiff;
 				}
-				else if (kew.StartsWith("Difference"))
+				else if (graphType.StartsWith("Difference"))
 				{
 					thislist=lkeDiff;
 				}
-				else if (kew.StartsWith("Year"))
+				else if (graphType.StartsWith("Year"))
 				{
 					thislist=lkeYearOnYear;
 				}
-				else if (kew.StartsWith("Component Graphs for Comp"))
+				else if (graphType.StartsWith("Component Graphs for Comp"))
 				{
 					thislist=lkeComponentComp;
 				}
-				else if (kew.StartsWith("History Graphs for Comp"))
+				else if (graphType.StartsWith("History Graphs for Comp"))
 				{
 					thislist=lkeHistoryComp;
 				}
-				else if (kew.StartsWith("Sliding Spans"))
+				else if (graphType.StartsWith("Sliding Spans"))
 				{
 					thislist=lkeSpansComp;
 				}
-				else if (kew.StartsWith("SI Ra"))
+				else if (graphType.StartsWith("SI Ra"))
 				{
 					thislist=lkeSIComp;
 				}
-				else if (kew.StartsWith("Special FTD"))
+				else if (graphType.StartsWith("Special FTD"))
 				{
 					thislist=lkeFTD;
 				}
-				else if (kew.Equals("Component Graphs (all elements)"))
+				else if (graphType.Equals("Component Graphs (all elements)"))
 				{
 					thislist = new List<KeyElement>();
 					foreach (KeyElement k in lkeCompFactors)
@@ -1425,29 +1425,29 @@ namespace X12GraphBatch
 				// Every element in the active list shares one keyword, so the first element's
 				// keyword names the graph line. An empty list means the Power Graphs choice, which
 				// is handled in the else branch.
-				string kew = thislist[0].Keyword;
-				KeyElement gk = GetKeywordName(kew);
-				graphElements.Add(gk);
-				lstListView.Items.Add(gk.ElementName);
-				kew+=": ";
+				string glsLine = thislist[0].Keyword;
+				KeyElement graph = GetKeywordName(glsLine);
+				graphElements.Add(graph);
+				lstListView.Items.Add(graph.ElementName);
+				glsLine+=": ";
 				// Codes are written in the order the user selected them, because selectedIndices
 				// records selection order rather than list order.
 				for (int i = 0; i<selectedIndices.Count; i++)
 				{
 					int index = selectedIndices[i];
-					kew = kew+thislist[index].ElementCode+" ";
+					glsLine = glsLine+thislist[index].ElementCode+" ";
 					lstListView.Items.Add("   " + thislist[index].ElementName);
 					graphElements.Add(thislist[index]);
 				}
 				// Only comparison graphs use the second list. The second-series codes follow a
 				// further ": " separator, and the ":" marker keeps the two views aligned.
-				if (kew.StartsWith("overlay2") || kew.StartsWith("seas2"))
+				if (glsLine.StartsWith("overlay2") || glsLine.StartsWith("seas2"))
 				{
 					if (selectedIndices2.Count > 0)
 					{
-						kew+=": ";
+						glsLine+=": ";
 						lstListView.Items.Add(" Second Series Items:");
-						if (kew.StartsWith("overlay"))
+						if (glsLine.StartsWith("overlay"))
 						{
 							graphElements.Add(new KeyElement("overlay2", ":", "Overlay Comparison"));
 						}
@@ -1458,13 +1458,13 @@ namespace X12GraphBatch
 						for (int i = 0; i<selectedIndices2.Count; i++)
 						{
 							int index = selectedIndices2[i];
-							kew = kew+thislist[index].ElementCode+" ";
+							glsLine = glsLine+thislist[index].ElementCode+" ";
 							lstListView.Items.Add("   " + thislist[index].ElementName);
 							graphElements.Add(thislist[index]);
 						}
 					}
 				}
-				lstGlsView.Items.Add(kew);
+				lstGlsView.Items.Add(glsLine);
 				lstNames.ClearSelected();
 				lstOvNames.ClearSelected();
 			}
@@ -1718,7 +1718,7 @@ namespace X12GraphBatch
 		private void lstListView_SelectedIndexChanged(object sender, EventArgs e)
 		{
 
-			if (RunMe == true)
+			if (runListViewSelection)
 			{
 				ListViewSelection();
 			}	
@@ -1831,7 +1831,7 @@ namespace X12GraphBatch
 			// Removing selected rows changes the selection and raises SelectedIndexChanged. The
 			// flag stops ListViewSelection from reacting to those intermediate states while rows
 			// are deleted.
-			RunMe = false;
+			runListViewSelection = false;
 
 			if (tabChooseView.SelectedTab == tbpGlsView)
 			{
@@ -1841,7 +1841,7 @@ namespace X12GraphBatch
 			{
 				RemoveFromListView();
 			}
-			RunMe = true;
+			runListViewSelection = true;
 			if (lstGlsView.Items.Count > 0)
 			{
 				btnWrite.Enabled = true;
@@ -1857,7 +1857,7 @@ namespace X12GraphBatch
 			// The guard flag is cleared first because SetSelected below raises
 			// SelectedIndexChanged again, which would otherwise re-enter this method. The handler
 			// checks the flag before calling back in.
-			RunMe = false;
+			runListViewSelection = false;
 			// The selection delta is found by comparing the previous snapshot in
 			// graphListSelectedIndices with the current selection. A larger current count means a
 			// row was added; a smaller one means a row was removed. Only one changed row is
@@ -1997,7 +1997,7 @@ namespace X12GraphBatch
 			{
 				graphListSelectedIndices.Add(lstListView.SelectedIndices[i]);
 			}
-			RunMe = true;
+			runListViewSelection = true;
 		}
 
 		private void RemoveFromGlsView()

@@ -62,15 +62,15 @@ namespace X12GraphBatch
                 {
                     using (StreamReader mlsReader = new StreamReader(fileDirectory))
                     {
-                        string srings = "";
+                        string line = "";
                         // Blank lines in an existing file are dropped. Any read error leaves
                         // whatever lines were already loaded, closes the file and goes on quietly.
                         while (mlsReader.Peek() != -1)
                         {
-                            srings = mlsReader.ReadLine();
-                            if (!srings.Equals(""))
+                            line = mlsReader.ReadLine();
+                            if (!line.Equals(""))
                             {
-                                this.lstMLS.Items.Add(srings);
+                                this.lstMLS.Items.Add(line);
                             }
                         }
                     }
@@ -176,22 +176,22 @@ namespace X12GraphBatch
 
         private void btnCommOut_Click(object sender, EventArgs e)
         {
-            string spring;
+            string entry;
             // Loops backwards so each SelectedItems[i] and SelectedIndices[i] pair still matches
             // after the entry is swapped. Entries that already start with '#' are skipped, so an
             // entry never gets a second '#'.
             for (int i = lstMLS.SelectedItems.Count - 1; i > -1; i--)
             {
-                spring = lstMLS.SelectedItems[i].ToString();
-                if (!spring.Trim().StartsWith("#"))
+                entry = lstMLS.SelectedItems[i].ToString();
+                if (!entry.Trim().StartsWith("#"))
                 {
-                    spring = '#' + spring.Trim();
+                    entry = '#' + entry.Trim();
                     // The item is removed and reinserted at the same index so the list keeps its
                     // order. The selection may shift while this happens, but ClearSelected
                     // afterwards resets it.
-                    int springIndex = lstMLS.SelectedIndices[i];
-                    lstMLS.Items.RemoveAt(springIndex);
-                    lstMLS.Items.Insert(springIndex, spring);
+                    int entryIndex = lstMLS.SelectedIndices[i];
+                    lstMLS.Items.RemoveAt(entryIndex);
+                    lstMLS.Items.Insert(entryIndex, entry);
                 }
             }
             this.lstMLS.ClearSelected();
@@ -200,19 +200,19 @@ namespace X12GraphBatch
 
         private void btnCommIn_Click(object sender, EventArgs e)
         {
-            string spring;
+            string entry;
             char[] charList = {'#'};
             for (int i = this.lstMLS.SelectedItems.Count - 1; i > -1; i--)
             {
-                spring = lstMLS.SelectedItems[i].ToString();
-                if (spring.Trim().StartsWith("#"))
+                entry = lstMLS.SelectedItems[i].ToString();
+                if (entry.Trim().StartsWith("#"))
                 {
                     // TrimStart removes every leading '#', so "##a" becomes "a". The entry is also
                     // trimmed, so any spaces that came before the '#' are lost.
-                    spring = spring.Trim().TrimStart(charList);
-                    int springIndex = lstMLS.SelectedIndices[i];
-                    lstMLS.Items.RemoveAt(springIndex);
-                    lstMLS.Items.Insert(springIndex, spring);
+                    entry = entry.Trim().TrimStart(charList);
+                    int entryIndex = lstMLS.SelectedIndices[i];
+                    lstMLS.Items.RemoveAt(entryIndex);
+                    lstMLS.Items.Insert(entryIndex, entry);
                 }
             }
             this.lstMLS.ClearSelected();

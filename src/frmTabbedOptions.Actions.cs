@@ -1014,18 +1014,18 @@ namespace X12GraphBatch {
                 if ((new FileInfo(loc)).Exists) {
                     Process p = new Process();
                     ProcessStartInfo psi = new ProcessStartInfo(loc);
-                    string[] vrbs = psi.Verbs;
+                    string[] verbs = psi.Verbs;
                     bool hasSASView = false;
                     bool hasOpenWithSuv = false;
                     // The verbs are those registered for the log file type; "openwithsuv" wins
                     // over "sasview", and without either the default open action is used.
-                    for (int i = 0; i < vrbs.Length; i++) {
-                        if (vrbs[i] == "sasview") {
+                    for (int i = 0; i < verbs.Length; i++) {
+                        if (verbs[i] == "sasview") {
                             hasSASView = true;
                         }
                         // "openwithsuv" is matched in any case, while "sasview" must match
                         // exactly.
-                        if (vrbs[i].ToLower() == "openwithsuv") {
+                        if (verbs[i].ToLower() == "openwithsuv") {
                             hasOpenWithSuv = true;
                         }
                     }

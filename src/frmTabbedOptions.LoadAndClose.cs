@@ -502,19 +502,19 @@ namespace X12GraphBatch
             psinfo.FileName = this.writeSAS.writeOutDirectory;
             // Verbs lists the shell actions registered for the file's type. None means no program
             // is associated with it.
-            string[] verbLines = psinfo.Verbs;
-            if (verbLines.Length == 0)
+            string[] verbs = psinfo.Verbs;
+            if (verbs.Length == 0)
             {
                 MessageBox.Show("SAS could not be found. To create the graphs, save the program, open it in SAS, and submit.", "Error", MessageBoxButtons.OK);
                 return false;
             }
-            foreach (string line in verbLines)
+            foreach (string verb in verbs)
             {
                 // Any verb starting with "submit", compared case-insensitively, is taken. When
                 // several match, the last one wins.
-                if (line.ToLower().StartsWith("submit"))
+                if (verb.ToLower().StartsWith("submit"))
                 {
-                    this.runSasVerb = line;
+                    this.runSasVerb = verb;
                 }
             }
 

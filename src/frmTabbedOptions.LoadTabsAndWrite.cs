@@ -48,36 +48,36 @@ namespace X12GraphBatch
 			cbxPeriodStart.SelectedIndex = 0;
 
 			if(!writeSAS.substart.Equals( "")){
-				string[] ss = writeSAS.substart.Split(splitchars);
-				if(ss.Length == 2)
+				string[] spanParts = writeSAS.substart.Split(splitchars);
+				if(spanParts.Length == 2)
 				{
 					try{
-						int yr = int.Parse(ss[0]);
-						txtYearStart.Text = ss[0];
+						int yr = int.Parse(spanParts[0]);
+						txtYearStart.Text = spanParts[0];
 						// A numeric period picks the combo index directly, so index 0 means no
 						// period and 1 to 12 are months; 13 or more falls back to 0. A negative
 						// number reaches SelectedIndex unchecked.
 						try{
-							yr = int.Parse(ss[1]);
+							yr = int.Parse(spanParts[1]);
 							if(yr < 13)
 								cbxPeriodStart.SelectedIndex = yr;
 							else
 								cbxPeriodStart.SelectedIndex = 0;
 						}catch(System.FormatException ){
-							string sss = ss[1].ToLower();
+							string period = spanParts[1].ToLower();
 							int prd = 0;
-							if(sss.Equals("jan")) prd = 1;
-							else if(sss.Equals("feb")) prd = 2;
-							else if(sss.Equals("mar")) prd = 3;
-							else if(sss.Equals("apr")) prd = 4;
-							else if(sss.Equals("may")) prd = 5;
-							else if(sss.Equals("jun")) prd = 6;
-							else if(sss.Equals("jul")) prd = 7;
-							else if(sss.Equals("aug")) prd = 8;
-							else if(sss.Equals("sep")) prd = 9;
-							else if(sss.Equals("oct")) prd = 10;
-							else if(sss.Equals("nov")) prd = 11;
-							else if(sss.Equals("dec")) prd = 12;
+							if(period.Equals("jan")) prd = 1;
+							else if(period.Equals("feb")) prd = 2;
+							else if(period.Equals("mar")) prd = 3;
+							else if(period.Equals("apr")) prd = 4;
+							else if(period.Equals("may")) prd = 5;
+							else if(period.Equals("jun")) prd = 6;
+							else if(period.Equals("jul")) prd = 7;
+							else if(period.Equals("aug")) prd = 8;
+							else if(period.Equals("sep")) prd = 9;
+							else if(period.Equals("oct")) prd = 10;
+							else if(period.Equals("nov")) prd = 11;
+							else if(period.Equals("dec")) prd = 12;
 							cbxPeriodStart.SelectedIndex = prd;
 						}
 					}catch{
@@ -88,33 +88,33 @@ namespace X12GraphBatch
 			}
 			// Same parsing as the start of the span; the two blocks must stay in step.
 			if(!writeSAS.subend.Equals( "")){
-				string[] ss = writeSAS.subend.Split(splitchars);
-				if(ss.Length == 2)
+				string[] spanParts = writeSAS.subend.Split(splitchars);
+				if(spanParts.Length == 2)
 				{
 					try{
-						int yr = int.Parse(ss[0]);
-						txtYearEnd.Text = ss[0];
+						int yr = int.Parse(spanParts[0]);
+						txtYearEnd.Text = spanParts[0];
 						try{
-							yr = int.Parse(ss[1]);
+							yr = int.Parse(spanParts[1]);
 							if(yr < 13)
 								cbxPeriodEnd.SelectedIndex = yr;
 							else
 								cbxPeriodEnd.SelectedIndex = 0;
 						}catch(System.FormatException ){
-							string sss = ss[1].ToLower();
+							string period = spanParts[1].ToLower();
 							int prd = 0;
-							if(sss.Equals("jan")) prd = 1;
-							else if(sss.Equals("feb")) prd = 2;
-							else if(sss.Equals("mar")) prd = 3;
-							else if(sss.Equals("apr")) prd = 4;
-							else if(sss.Equals("may")) prd = 5;
-							else if(sss.Equals("jun")) prd = 6;
-							else if(sss.Equals("jul")) prd = 7;
-							else if(sss.Equals("aug")) prd = 8;
-							else if(sss.Equals("sep")) prd = 9;
-							else if(sss.Equals("oct")) prd = 10;
-							else if(sss.Equals("nov")) prd = 11;
-							else if(sss.Equals("dec")) prd = 12;
+							if(period.Equals("jan")) prd = 1;
+							else if(period.Equals("feb")) prd = 2;
+							else if(period.Equals("mar")) prd = 3;
+							else if(period.Equals("apr")) prd = 4;
+							else if(period.Equals("may")) prd = 5;
+							else if(period.Equals("jun")) prd = 6;
+							else if(period.Equals("jul")) prd = 7;
+							else if(period.Equals("aug")) prd = 8;
+							else if(period.Equals("sep")) prd = 9;
+							else if(period.Equals("oct")) prd = 10;
+							else if(period.Equals("nov")) prd = 11;
+							else if(period.Equals("dec")) prd = 12;
 							cbxPeriodEnd.SelectedIndex = prd;
 						}
 					}catch{
@@ -265,23 +265,23 @@ namespace X12GraphBatch
 			txtSubtitle2.Text = writeSAS.subtitle2;
 
 			if(!writeSAS.font1.Equals( "")){
-				string sss = writeSAS.font1.Trim();
+				string fontName = writeSAS.font1.Trim();
 				// "centb" is matched case-insensitively to index 0; other names are title-cased to
 				// match the list, for example "swissb" becomes "Swissb".
-				if(sss.ToLower().Equals("centb"))
+				if(fontName.ToLower().Equals("centb"))
 					cbxFont1.SelectedIndex = 0;
 				else{
 					// Substring(0,1) assumes a non-empty name after Trim; a font value of only
 					// blanks would throw here.
-					sss = sss.Substring(0,1).ToUpper() + sss.Substring(1).ToLower();
+					fontName = fontName.Substring(0,1).ToUpper() + fontName.Substring(1).ToLower();
 					// Title-casing lowers an "AMT" part to "amt", so it is restored to upper case
 					// before the list lookup.
-					if(sss.IndexOf("amt") > -1)
+					if(fontName.IndexOf("amt") > -1)
 					{
-						sss = sss.Replace("amt", "AMT");
+						fontName = fontName.Replace("amt", "AMT");
 					}
-					if(cbxFont1.Items.Contains(sss))
-						cbxFont1.SelectedItem = sss;
+					if(cbxFont1.Items.Contains(fontName))
+						cbxFont1.SelectedItem = fontName;
 					else
 						cbxFont1.SelectedIndex = 3;
 				}
@@ -290,19 +290,19 @@ namespace X12GraphBatch
 			// The same fallback indexes as font1: an unknown font2 shows index 3, an empty one
 			// index 5.
 			if(!writeSAS.font2.Equals( "")){
-				string sss = writeSAS.font2.Trim();
-				if(sss.ToLower().Equals("centb"))
+				string fontName = writeSAS.font2.Trim();
+				if(fontName.ToLower().Equals("centb"))
 					cbxFont2.SelectedIndex = 0;
 				else{
-					sss = sss.Substring(0,1).ToUpper() + sss.Substring(1).ToLower();
+					fontName = fontName.Substring(0,1).ToUpper() + fontName.Substring(1).ToLower();
 
-					if(sss.IndexOf("amt") > -1)
+					if(fontName.IndexOf("amt") > -1)
 					{
-						sss = sss.Replace("amt", "AMT");
+						fontName = fontName.Replace("amt", "AMT");
 					}
 
-					if(cbxFont2.Items.Contains(sss))
-						cbxFont2.SelectedItem = sss;
+					if(cbxFont2.Items.Contains(fontName))
+						cbxFont2.SelectedItem = fontName;
 					else
 						cbxFont2.SelectedIndex = 3;
 				}
@@ -338,28 +338,28 @@ namespace X12GraphBatch
 
 			rdbTS06.Checked = writeSAS.chfreq;
 
-			string sc = writeSAS.yyonecolor;
+			string yyColor = writeSAS.yyonecolor;
 
 			cbxYYColor.SelectedIndex = 0;
-			if(sc.Equals("no"))
+			if(yyColor.Equals("no"))
 				chkYYColor.Checked = false;
 			else
 			{
 				chkYYColor.Checked = true;
-				if(sc.ToLower().Equals("green"))
+				if(yyColor.ToLower().Equals("green"))
 					cbxYYColor.SelectedIndex = 2;
-				else if(sc.ToLower().Equals("gray"))
+				else if(yyColor.ToLower().Equals("gray"))
 					cbxYYColor.SelectedIndex = 1;
-				else if(sc.ToLower().Equals("red"))
+				else if(yyColor.ToLower().Equals("red"))
 					cbxYYColor.SelectedIndex = 3;
 			}
 
-			int de = writeSAS.dashevery;
+			int dashEvery = writeSAS.dashevery;
 			cbxDashEvery.SelectedIndex = 0;
-			// Only 2 to 10 are mapped, at index de - 1; 1 and out-of-range values both show index
-			// 0.
-			if(de > 1 && de < 11)
-			     cbxDashEvery.SelectedIndex = de - 1;
+			// Only 2 to 10 are mapped, at index dashEvery - 1; 1 and out-of-range values both show
+			// index 0.
+			if(dashEvery > 1 && dashEvery < 11)
+			     cbxDashEvery.SelectedIndex = dashEvery - 1;
 
 			// Defaults for the output tabs are set first; the device-name checks below then
 			// override only the choices they recognise.
@@ -383,23 +383,23 @@ namespace X12GraphBatch
 
            if(!writeSAS.devname.Equals( "")){
 
-        		string sss = writeSAS.devname.ToLower();
+        		string device = writeSAS.devname.ToLower();
 
 
 				// Raster and PDF devices always write one file per graph.
-				if(sss.StartsWith( "gif") ||
-						sss.Equals( "sasbmp") ||
-						sss.StartsWith( "bmp") ||
-						sss.Equals( "dib") ||
-						sss.Equals( "jpeg") ||
-						sss.Equals( "png") ||
-						sss.Equals( "pdf") ||
-						sss.Equals( "pdfc")){
+				if(device.StartsWith( "gif") ||
+						device.Equals( "sasbmp") ||
+						device.StartsWith( "bmp") ||
+						device.Equals( "dib") ||
+						device.Equals( "jpeg") ||
+						device.Equals( "png") ||
+						device.Equals( "pdf") ||
+						device.Equals( "pdfc")){
 					rdbIndivFiles.Checked = true;
 				}
-				else if(sss.Equals("ps") ||
-							sss.Equals( "pscolor") ||
-							sss.Equals( "html")){
+				else if(device.Equals("ps") ||
+							device.Equals( "pscolor") ||
+							device.Equals( "html")){
 					// PostScript and HTML write a single file only when psappend is "append" or
 					// "series"; otherwise they write separate files.
 					if(writeSAS.psappend.Equals( "append") ||
@@ -408,12 +408,12 @@ namespace X12GraphBatch
 					else
 						rdbIndivFiles.Checked = true;
 
-				}else if(!sss.Equals("win")){
+				}else if(!device.Equals("win")){
 
 					rdbPrinter.Checked = true;
-					if(!sss.Equals("winprtc")){
+					if(!device.Equals("winprtc")){
 						chkPDefault.Checked = false;
-						txtPDeviceName.Text = sss;
+						txtPDeviceName.Text = device;
 					}
 				}
 			}
@@ -448,17 +448,17 @@ namespace X12GraphBatch
 			// "C:\data\graphs".
 			if(writeSAS.graphoutdir.Equals( "")){
 				if(!writeSAS.inptdir.Equals( "")){
-					string sss = writeSAS.inptdir.Trim();
-					if(!sss.EndsWith("\\"))
-						sss += "\\";
+					string folder = writeSAS.inptdir.Trim();
+					if(!folder.EndsWith("\\"))
+						folder += "\\";
 					if(writeSAS.graphoutfolder.Equals( ""))
-						sss += "graphs";
+						folder += "graphs";
 					else
-						sss += writeSAS.graphoutfolder.Trim();
+						folder += writeSAS.graphoutfolder.Trim();
 					try{
 						// DirectoryInfo only normalises the path to a full name; an invalid path
 						// leaves both boxes blank.
-						System.IO.DirectoryInfo dinfo = new System.IO.DirectoryInfo(sss);
+						System.IO.DirectoryInfo dinfo = new System.IO.DirectoryInfo(folder);
 						txtIFDirectory.Text = dinfo.FullName;
 						txtOFDirectory.Text = dinfo.FullName;
        					}catch{
@@ -466,10 +466,10 @@ namespace X12GraphBatch
 				}
 			}
 			else{
-				string sss = writeSAS.graphoutdir;
+				string folder = writeSAS.graphoutdir;
 
 				try{
-					System.IO.DirectoryInfo dinfo = new System.IO.DirectoryInfo(sss);
+					System.IO.DirectoryInfo dinfo = new System.IO.DirectoryInfo(folder);
 					txtIFDirectory.Text = dinfo.FullName;
 					txtOFDirectory.Text = dinfo.FullName;
        				}catch{
@@ -477,22 +477,22 @@ namespace X12GraphBatch
 			}
 
 			if(rdbIndivFiles.Checked){
-				string sss = writeSAS.devname.ToLower();
+				string device = writeSAS.devname.ToLower();
 				// Contains and StartsWith are used so that device variants such as "gif" names or
 				// "bmp" names map to the same file type.
-				if(sss.Contains("gif"))
+				if(device.Contains("gif"))
 					cbxIFFileType.SelectedIndex = 0;
-				else if(sss.Contains("bmp"))
+				else if(device.Contains("bmp"))
 					cbxIFFileType.SelectedIndex = 1;
-				else if(sss.Equals("dib"))
+				else if(device.Equals("dib"))
 					cbxIFFileType.SelectedIndex = 2;
-				else if(sss.Equals("jpeg"))
+				else if(device.Equals("jpeg"))
 					cbxIFFileType.SelectedIndex = 3;
-				else if(sss.Equals("png"))
+				else if(device.Equals("png"))
 					cbxIFFileType.SelectedIndex = 4;
-				else if(sss.Contains("pdf"))
+				else if(device.Contains("pdf"))
 					cbxIFFileType.SelectedIndex = 5;
-				else if(sss.StartsWith("ps"))
+				else if(device.StartsWith("ps"))
 					cbxIFFileType.SelectedIndex = 6;
 
 				// "series" or an empty name means files are named after each series, so the

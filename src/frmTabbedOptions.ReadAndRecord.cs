@@ -1047,37 +1047,37 @@ namespace X12GraphBatch
 
 			}
 
-			string ytest1 = txtYaxMin.Text.Trim();
-			string ytest2 = txtYaxMax.Text.Trim();
+			string yMinText = txtYaxMin.Text.Trim();
+			string yMaxText = txtYaxMax.Text.Trim();
 			// -9999 marks "not entered" for the "by" check below, so an axis bound typed as
 			// exactly -9999 is treated as missing.
 			double minval = -9999;
 			double maxval = -9999;
 			//Error check
-			if((ytest1 == "" && ytest2 != "") || (ytest1 != "" && ytest2 == ""))
+			if((yMinText == "" && yMaxText != "") || (yMinText != "" && yMaxText == ""))
 			{
 				toReturn += "A value must be entered for both the maximum and the minimum y-value.\n\n";
 			}
 
-			if(ytest1 != "")
+			if(yMinText != "")
 			{
 				try
 				{
-					minval = double.Parse(ytest1);
+					minval = double.Parse(yMinText);
 					writeSAS.yaxmin = minval;
 				}
 				catch
 				{
-					toReturn = toReturn + ytest1 + " is not a valid value for a minimum y-value. \n\n";
+					toReturn = toReturn + yMinText + " is not a valid value for a minimum y-value. \n\n";
 				}
 			}
-			if(ytest2 != "")
+			if(yMaxText != "")
 			{
 				try
 				{
-					 maxval = double.Parse(ytest2);
+					 maxval = double.Parse(yMaxText);
 					writeSAS.yaxmax = maxval;
-					if(ytest1 != "")
+					if(yMinText != "")
 					{
 						if(maxval <= minval)
 						{
@@ -1087,7 +1087,7 @@ namespace X12GraphBatch
 				}
 				catch
 				{
-					toReturn = toReturn + ytest2 + " is not a valid value for a maximum y-value. \n\n";
+					toReturn = toReturn + yMaxText + " is not a valid value for a maximum y-value. \n\n";
 				}
 			}
 
@@ -1130,14 +1130,14 @@ namespace X12GraphBatch
 			{
 				try
 				{
-					double dbl1 = double.Parse(txtYDivisor.Text.Trim());
-					if(dbl1 <= 0)
+					double divisor = double.Parse(txtYDivisor.Text.Trim());
+					if(divisor <= 0)
 					{
 						toReturn += "\"Y-axis divisor\" variable must be greater than 0.\n\n";
 					}
 					else
 					{
-						writeSAS.ydivisor = dbl1;
+						writeSAS.ydivisor = divisor;
 					}
 				}
 				catch
