@@ -8,7 +8,7 @@ namespace X12GraphBatch
     {
         //options on first line
         private string _x13gappl = "";
-        private string _writeOutDirectory = "";
+        private string _writeOutPath = "";
         private string _inptfile = "";
         private string _inptdir = "";
         /// <summary>
@@ -78,10 +78,10 @@ namespace X12GraphBatch
             get { return _x13gappl; }
             set { _x13gappl = value; }
         }
-        public string writeOutDirectory
+        public string writeOutPath
         {
-            get { return _writeOutDirectory; }
-            set { _writeOutDirectory = value; }
+            get { return _writeOutPath; }
+            set { _writeOutPath = value; }
         }
         public string inptfile
         {

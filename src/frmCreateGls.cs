@@ -30,7 +30,7 @@ namespace X12GraphBatch
 		internal Button btnHelp;
 		private bool isNew = true;
 		private string projectName;
-		private string fileDirectory;
+		private string filePath;
 		private bool isFTD;
 		private bool isSEATS;
 		internal TabControl tabChooseView;
@@ -137,10 +137,10 @@ namespace X12GraphBatch
 			set { projectName = value; }
 		}
 
-		public string FileDirectory
+		public string FilePath
 		{
-			get { return fileDirectory; }
-			set { fileDirectory = value; }
+			get { return filePath; }
+			set { filePath = value; }
 		}
 
 		public bool IsFTD
@@ -645,7 +645,7 @@ namespace X12GraphBatch
 			{
 				// Constructing a FileInfo throws for a null, empty or malformed path. In that case
 				// the dialog closes before any file read is tried.
-				FileInfo gls = new FileInfo(fileDirectory);
+				FileInfo gls = new FileInfo(filePath);
 			}
 			catch
 			{
@@ -655,7 +655,7 @@ namespace X12GraphBatch
 
 			if (!isNew)
 			{
-				StreamReader sr = new StreamReader(fileDirectory);
+				StreamReader sr = new StreamReader(filePath);
 				string instream = "";
 				while (sr.Peek() != -1)
 				{
@@ -1780,9 +1780,9 @@ namespace X12GraphBatch
 			}
 			try
 			{
-				// The writer overwrites any existing file at fileDirectory. The dialog closes
+				// The writer overwrites any existing file at filePath. The dialog closes
 				// whether the write succeeds or fails.
-				using (StreamWriter swGLS = new StreamWriter(fileDirectory))
+				using (StreamWriter swGLS = new StreamWriter(filePath))
 				{
 					for (int i = 0; i < lstGlsView.Items.Count; i++)
 					{

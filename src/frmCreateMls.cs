@@ -8,7 +8,7 @@ namespace X12GraphBatch
     public partial class frmCreateMls : Form
     {
         private string projectName;
-        private string fileDirectory;
+        private string filePath;
         private bool isNew = true;
         /// <summary>
         /// Indices of the selected lstGMT items, kept in the order the user picked them. btnAddTwo
@@ -32,10 +32,10 @@ namespace X12GraphBatch
             set { projectName = value; }
         }
 
-        public string FileDirectory
+        public string FilePath
         {
-            get { return fileDirectory; }
-            set { fileDirectory = value; }
+            get { return filePath; }
+            set { filePath = value; }
         }
 
         private void frmCreateMls_Load(object sender, EventArgs e)
@@ -43,10 +43,10 @@ namespace X12GraphBatch
             FileInfo thisFile;
             try
             {
-                // fileDirectory holds the list file's path. Its parent folder is searched below
+                // filePath holds the list file's path. Its parent folder is searched below
                 // for .gmt series. If the path can't be parsed, the window closes before anything
                 // is listed.
-                thisFile = new FileInfo(fileDirectory);
+                thisFile = new FileInfo(filePath);
             }
             catch
             {
@@ -60,7 +60,7 @@ namespace X12GraphBatch
             {
                 try
                 {
-                    using (StreamReader mlsReader = new StreamReader(fileDirectory))
+                    using (StreamReader mlsReader = new StreamReader(filePath))
                     {
                         string line = "";
                         // Blank lines in an existing file are dropped. Any read error leaves
@@ -233,7 +233,7 @@ namespace X12GraphBatch
             {
                 // The StreamWriter overwrites the existing file. Whether or not the write
                 // succeeds, the window always closes.
-                using (StreamWriter mlsWriter = new StreamWriter(this.fileDirectory))
+                using (StreamWriter mlsWriter = new StreamWriter(this.filePath))
                 {
                     for (int i = 0; i < lstMLS.Items.Count; i++)
                     {

@@ -145,24 +145,24 @@ namespace X12GraphBatch {
             // changed.
             if (lstProjectName.SelectedIndex > -1) {
                 if (MessageBox.Show("Delete the project " + lstProjectName.SelectedItem + "? \nThis action cannot be undone.", "Warning", MessageBoxButtons.YesNo) == DialogResult.Yes) {
-                    string fileDirectory = txtDirectory.Text.Trim();
+                    string filePath = txtDirectory.Text.Trim();
                     // A folder without a trailing backslash gets one, so "C:\g" and "C:\g\" both
                     // give "C:\g\name.gls".
-                    if (! (fileDirectory.EndsWith("\\"))) {
-                        fileDirectory = fileDirectory + "\\";
+                    if (! (filePath.EndsWith("\\"))) {
+                        filePath = filePath + "\\";
                     }
                     // List entries are lower case, so the file is found by that name; the Windows
                     // file system does not match names by case.
-                    fileDirectory = fileDirectory + lstProjectName.SelectedItem.ToString() + ".gls";
+                    filePath = filePath + lstProjectName.SelectedItem.ToString() + ".gls";
                     try {
-                        FileInfo fileToDel = new FileInfo(fileDirectory);
+                        FileInfo fileToDel = new FileInfo(filePath);
                         if (fileToDel.Exists) {
                             fileToDel.Delete();
                         }
                         // Replace changes every ".gls" in the path, including one inside a folder
                         // name such as "x.gls\".
-                        fileDirectory = fileDirectory.Replace(".gls", ".mls");
-                        fileToDel = new FileInfo(fileDirectory);
+                        filePath = filePath.Replace(".gls", ".mls");
+                        fileToDel = new FileInfo(filePath);
                         if (fileToDel.Exists) {
                             fileToDel.Delete();
                         }
@@ -189,18 +189,18 @@ namespace X12GraphBatch {
         /// open for the same file.
         /// </summary>
         private void btnMLS_Click(object sender, EventArgs e) {
-            string fileDirectory = txtDirectory.Text;
-            if (! (fileDirectory.EndsWith("\\"))) {
-                fileDirectory = fileDirectory + "\\";
+            string filePath = txtDirectory.Text;
+            if (! (filePath.EndsWith("\\"))) {
+                filePath = filePath + "\\";
             }            
             // SelectedItem is not checked for null; the button is meant to be on only while a
             // project is selected.
-            fileDirectory = fileDirectory + lstProjectName.SelectedItem.ToString() + ".mls";
+            filePath = filePath + lstProjectName.SelectedItem.ToString() + ".mls";
 
             bool isNew= true;
             try {
-                FileInfo fileToDel = new FileInfo(fileDirectory);
-                if (fileToDel.Exists) {
+                FileInfo listFile = new FileInfo(filePath);
+                if (listFile.Exists) {
                     // A missing file makes the editor start a new list; an existing one is opened
                     // for editing.
                     isNew = false;
@@ -215,7 +215,7 @@ namespace X12GraphBatch {
             frmCreateMls tempMLS = new frmCreateMls();
             frmCreateMls curMLS = null;
             tempMLS.IsNew = isNew;
-            tempMLS.FileDirectory = fileDirectory;
+            tempMLS.FilePath = filePath;
             tempMLS.ProjectName = lstProjectName.SelectedItem.ToString();
 
             if (mlsForms.Count > 0) {
@@ -229,7 +229,7 @@ namespace X12GraphBatch {
                         if (item.CanFocus) {
                             // The file path, not the project name, decides whether an editor is
                             // reused, so a different folder gives a separate window.
-                            if (item.FileDirectory == fileDirectory) {
+                            if (item.FilePath == filePath) {
                                 curMLS = item;
                             }
                         } else {
@@ -259,16 +259,16 @@ namespace X12GraphBatch {
         /// flags set on the new editor.
         /// </summary>
         private void btnGLS_Click(object sender, EventArgs e) {
-            string fileDirectory = txtDirectory.Text;
-            if (! (fileDirectory.EndsWith("\\"))) {
-                fileDirectory = fileDirectory + "\\";
+            string filePath = txtDirectory.Text;
+            if (! (filePath.EndsWith("\\"))) {
+                filePath = filePath + "\\";
             }
-            fileDirectory = fileDirectory + lstProjectName.SelectedItem.ToString() + ".gls";
+            filePath = filePath + lstProjectName.SelectedItem.ToString() + ".gls";
 
             bool isNew = true;
             try {
-                FileInfo fileToDel = new FileInfo(fileDirectory);
-                if (fileToDel.Exists) {
+                FileInfo listFile = new FileInfo(filePath);
+                if (listFile.Exists) {
                     isNew = false;
                 }
             } catch {
@@ -278,7 +278,7 @@ namespace X12GraphBatch {
             frmCreateGls tempGLS = new frmCreateGls();
             frmCreateGls curGLS = null;
             tempGLS.IsNew = isNew;
-            tempGLS.FileDirectory = fileDirectory;
+            tempGLS.FilePath = filePath;
             tempGLS.ProjectName = lstProjectName.SelectedItem.ToString();
             // all graphs are SEATS
             tempGLS.IsSEATS = true;
@@ -293,7 +293,7 @@ namespace X12GraphBatch {
                     frmCreateGls item = glsForms[i];
                     try {
                         if (item.CanFocus) {
-                            if (item.FileDirectory == fileDirectory) {
+                            if (item.FilePath == filePath) {
                                 curGLS = item;
                             }
                         } else {
@@ -325,15 +325,15 @@ namespace X12GraphBatch {
                 btnGLS.Enabled = true;
                 btnRemoveProject.Enabled = true;
                 try {
-                    string fileDirectory = txtDirectory.Text.Trim();
-                    if (!(fileDirectory.EndsWith("\\"))) {
-                        fileDirectory = fileDirectory + "\\";
+                    string filePath = txtDirectory.Text.Trim();
+                    if (!(filePath.EndsWith("\\"))) {
+                        filePath = filePath + "\\";
                     }
-                    fileDirectory = fileDirectory + lstProjectName.SelectedItem.ToString();
+                    filePath = filePath + lstProjectName.SelectedItem.ToString();
 
 
                     // Run is on only when the project has both a .mls and a .gls file on disk.
-                    if ((new FileInfo(fileDirectory + ".mls")).Exists && (new FileInfo(fileDirectory + ".gls")).Exists) {
+                    if ((new FileInfo(filePath + ".mls")).Exists && (new FileInfo(filePath + ".gls")).Exists) {
                         btnRunSAS.Enabled = true;
                     } else {
                         btnRunSAS.Enabled = false;
@@ -876,7 +876,7 @@ namespace X12GraphBatch {
 
                     // Save writes to the current program path; Save As writes to the name from its
                     // dialog.
-                    writeSAS.writeOutDirectory = currentSasProgram;
+                    writeSAS.writeOutPath = currentSasProgram;
 
                     // As in Run, settings that a tab refuses are reported and not written.
                     if (!sError.Equals("")) {
@@ -938,7 +938,7 @@ namespace X12GraphBatch {
 
                 // Save As writes to the name from the dialog, which then becomes the current
                 // program, and the default if so chosen.
-                writeSAS.writeOutDirectory = newProg;
+                writeSAS.writeOutPath = newProg;
 
                 if (!sError.Equals("")) {
                     MessageBox.Show("The following errors were found. " + "\n" + "They must be corrected before the program can be saved." + "\n" + "\n" + sError, "Errors Found", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -968,21 +968,21 @@ namespace X12GraphBatch {
             string fullProgram = "";
             // With no program written yet, the default x13gbatch.sas in the settings folder is
             // used and created empty if missing.
-            if (writeSAS.writeOutDirectory == "") {
+            if (writeSAS.writeOutPath == "") {
                 try {
                     fullProgram = sSettingsDirectory + "\\x13gbatch.sas";
-                    FileInfo fileToDel = new FileInfo(fullProgram);
-                    if (!fileToDel.Exists) {
+                    FileInfo programFile = new FileInfo(fullProgram);
+                    if (!programFile.Exists) {
                         // Create returns an open FileStream; it is closed so that Run can write
                         // the file.
-                        fileToDel.Create().Close();
+                        programFile.Create().Close();
                     }
                 } catch {
                     // If the default file was out of the directory, then we can't recreate it.
                     fullProgram = "";
                 }
             } else {
-                fullProgram = writeSAS.writeOutDirectory;
+                fullProgram = writeSAS.writeOutPath;
             }
 
             frmRunningSAS frmRun = new frmRunningSAS(fullProgram);

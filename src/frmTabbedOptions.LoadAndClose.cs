@@ -499,7 +499,7 @@ namespace X12GraphBatch
         private bool FindRunSasVerb()
         {
             ProcessStartInfo psinfo = new ProcessStartInfo();
-            psinfo.FileName = this.writeSAS.writeOutDirectory;
+            psinfo.FileName = this.writeSAS.writeOutPath;
             // Verbs lists the shell actions registered for the file's type. None means no program
             // is associated with it.
             string[] verbs = psinfo.Verbs;

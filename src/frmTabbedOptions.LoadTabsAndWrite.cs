@@ -530,7 +530,7 @@ namespace X12GraphBatch
 
 			// The program file is overwritten, not appended. The writer is not in a using block,
 			// so an exception before Close leaves the file open.
-			System.IO.StreamWriter sw =  new System.IO.StreamWriter(writeSAS.writeOutDirectory, false );
+			System.IO.StreamWriter sw =  new System.IO.StreamWriter(writeSAS.writeOutPath, false );
 			sw.WriteLine("*X-13-Graph (Batch Version 2014);" );
 			sw.WriteLine("%let x13gappl = " + writeSAS.x13gappl + ";");
 			sw.WriteLine("%let inptfile = " + writeSAS.inptfile + ";");

@@ -39,7 +39,7 @@ namespace X12GraphBatch
 			//Create a File Info of the program file.
 			FileInfo oInfo = new FileInfo(programName);
 			// This stores the full path of the program file itself, not a directory.
-			writeSAS.writeOutDirectory = oInfo.FullName;
+			writeSAS.writeOutPath = oInfo.FullName;
 
 			StreamReader sReader = new StreamReader(oInfo.FullName);
 			// The finally below also closes the reader when a line cut short or malformed throws.

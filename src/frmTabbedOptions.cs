@@ -217,7 +217,7 @@ namespace X12GraphBatch
         /// </summary>
         void RunProgram()
         {
-            // A fresh SASForm is built on every run, so the writeOutDirectory checked below starts
+            // A fresh SASForm is built on every run, so the writeOutPath checked below starts
             // from whatever SASForm sets at construction, not from an earlier run.
             writeSAS = new SASForm();
 
@@ -284,13 +284,13 @@ namespace X12GraphBatch
             {
                 // With no destination chosen, the program is written to a fixed file name in the
                 // settings directory instead of asking for one.
-                if(writeSAS.writeOutDirectory.Equals(""))
+                if(writeSAS.writeOutPath.Equals(""))
                 {
                     // If building the default path throws, the user is told to save the program
                     // under a chosen name first and nothing is written or launched.
                     try
                     {
-                        writeSAS.writeOutDirectory = sSettingsDirectory + "\\x13gbatch.sas";
+                        writeSAS.writeOutPath = sSettingsDirectory + "\\x13gbatch.sas";
                     }
                     catch
                     {
@@ -314,7 +314,7 @@ namespace X12GraphBatch
                     // The file path itself is started rather than an executable, so the shell
                     // picks the program registered for the .sas extension and runs the given verb
                     // on it.
-                    ProcessStartInfo sasProcessInfo = new ProcessStartInfo(writeSAS.writeOutDirectory);
+                    ProcessStartInfo sasProcessInfo = new ProcessStartInfo(writeSAS.writeOutPath);
                     sasProcessInfo.Verb = runSasVerb;
                     Process sasProcess = new Process();
                     sasProcess.StartInfo = sasProcessInfo;

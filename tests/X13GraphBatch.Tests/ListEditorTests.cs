@@ -24,7 +24,7 @@ namespace X13GraphBatch.Tests
             {
                 File.WriteAllText(Path.Combine(folder, series + ".gmt"), "");
             }
-            var mls = new frmCreateMls { IsNew = true, FileDirectory = folder + "\\retail.mls", ProjectName = "retail" };
+            var mls = new frmCreateMls { IsNew = true, FilePath = folder + "\\retail.mls", ProjectName = "retail" };
             mls.Show();
             Assert.Equal(new[] { "a", "b c", "d" }, mls.lstGMT.Items.Cast<string>().OrderBy(n => n));
 
@@ -63,7 +63,7 @@ namespace X13GraphBatch.Tests
         public void GraphListAddsRemovesCommentsClearsSavesAndReopens()
         {
             string file = Ui.NewFolder() + "\\retail.gls";
-            var gls = new frmCreateGls { IsNew = true, FileDirectory = file, ProjectName = "retail", IsSEATS = true };
+            var gls = new frmCreateGls { IsNew = true, FilePath = file, ProjectName = "retail", IsSEATS = true };
             gls.Show();
             Assert.DoesNotContain("Special FTD Graphs", gls.cbxKey.Items.Cast<string>());
 
@@ -99,7 +99,7 @@ namespace X13GraphBatch.Tests
 
             // A line whose graph keyword the editor does not know is shown under that keyword.
             File.WriteAllText(file, File.ReadAllText(file).Replace("#overlay2", "future: ab cd\n#overlay2"));
-            var reopened = new frmCreateGls { IsNew = false, FileDirectory = file, ProjectName = "retail" };
+            var reopened = new frmCreateGls { IsNew = false, FilePath = file, ProjectName = "retail" };
             reopened.Show();
             Assert.Equal(new[] { "Overlay", "   Original Series", "future", "   ab", "   cd", "Overlay Comparison", "   Original Series", " Second Series Items:", "   Trend" },
                 reopened.lstListView.Items.Cast<string>());
@@ -126,7 +126,7 @@ namespace X13GraphBatch.Tests
         [Fact]
         public void OverlayComparisonTakesSeveralElementsAfterASeasonalComparison()
         {
-            var gls = new frmCreateGls { IsNew = true, FileDirectory = Ui.NewFolder() + "\\retail.gls", ProjectName = "retail" };
+            var gls = new frmCreateGls { IsNew = true, FilePath = Ui.NewFolder() + "\\retail.gls", ProjectName = "retail" };
             gls.Show();
             gls.cbxKey.SelectedItem = "Seasonal Overlay Graphs for Comparing Two Adjustments";
             Assert.Equal(SelectionMode.One, gls.lstNames.SelectionMode);
