@@ -645,7 +645,7 @@ namespace X12GraphBatch
 			{
 				// Constructing a FileInfo throws for a null, empty or malformed path. In that case
 				// the dialog closes before any file read is tried.
-				FileInfo gls = new FileInfo(filePath);
+				new FileInfo(filePath);
 			}
 			catch
 			{
@@ -1472,11 +1472,11 @@ namespace X12GraphBatch
 			{
 				// The lambda text is written as typed. Add is enabled only while that text parses
 				// as a double.
-				lstGlsView.Items.Add("power: " + txtLambda.Text.ToString());
+				lstGlsView.Items.Add("power: " + txtLambda.Text);
 				graphElements.Add(new KeyElement("power", "", "Power"));
-				graphElements.Add(new KeyElement("power", txtLambda.Text.ToString(), txtLambda.Text.ToString()));
+				graphElements.Add(new KeyElement("power", txtLambda.Text, txtLambda.Text));
 				lstListView.Items.Add("Power");
-				lstListView.Items.Add("   " + txtLambda.Text.ToString());
+				lstListView.Items.Add("   " + txtLambda.Text);
 			}
 			btnWrite.Enabled = true;
 		}
@@ -1547,7 +1547,7 @@ namespace X12GraphBatch
 		{
 			try
 			{
-				double lambda = double.Parse(txtLambda.Text.ToString());
+				double.Parse(txtLambda.Text);
 				btnAdd.Enabled = true;
 			}
 			catch
@@ -2090,7 +2090,7 @@ namespace X12GraphBatch
 						checkCommentedOut = "#";
 					}
 					lstGlsView.Items.RemoveAt(forElementGlsView[i]);
-					string lstGlsString = graphElements[index].Keyword.ToString() + ": ";
+					string lstGlsString = graphElements[index].Keyword + ": ";
 					// The scan runs while rows still map to this same output line. A ":" marker
 					// row contributes its code ":", which keeps the first/second series split in
 					// the rebuilt text.
@@ -2098,7 +2098,7 @@ namespace X12GraphBatch
 					{
 						if (!lstListView.SelectedIndices.Contains(index+j))
 						{
-							lstGlsString = lstGlsString + graphElements[index+j].ElementCode.ToString() + " ";
+							lstGlsString = lstGlsString + graphElements[index+j].ElementCode + " ";
 						}
 					}
 					lstGlsString = checkCommentedOut + lstGlsString.Trim();

@@ -20,7 +20,7 @@ namespace X12GraphBatch {
             // characters, too long) leaves every project and run control off.
             try {
                 // Test the text for potential directory.
-                DirectoryInfo tempDi = new DirectoryInfo(txtDirectory.Text);
+                new DirectoryInfo(txtDirectory.Text);
             } catch {
                 grpNewOrEditProject.Enabled = false;
                 btnGLS.Enabled = false;
@@ -397,8 +397,8 @@ namespace X12GraphBatch {
 
         // Make sure the user inputs a number for the font size.
         private void txtFontSize_KeyPress(object sender, KeyPressEventArgs e) {
-            // Only digits and backspace, char 8, are let through; pasted text is not checked here.
-            if (! char.IsDigit(e.KeyChar) && e.KeyChar != (char) 8) {
+            // Only digits and backspace are let through; pasted text is not checked here.
+            if (! char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back) {
                 e.Handled = true;
             }
         }
@@ -409,7 +409,7 @@ namespace X12GraphBatch {
         ////////////////////////////////////////////////////////
         ////////////////////////////////////////////////////////
         private void txtSpectrumSize_KeyPress(object sender, KeyPressEventArgs e) {
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)8) {
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back) {
                 e.Handled = true;
             }
         }
@@ -450,26 +450,26 @@ namespace X12GraphBatch {
         private void txtYaxMin_KeyPress(object sender, KeyPressEventArgs e) {
             // A minus sign and a period are allowed anywhere and any number of times, so "1-.-"
             // can be typed; the typed text is not parsed here.
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)8 && e.KeyChar != '-' && e.KeyChar != '.') {
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back && e.KeyChar != '-' && e.KeyChar != '.') {
                 e.Handled = true;
             }
         }
 
         private void txtYaxMax_KeyPress(object sender, KeyPressEventArgs e) {
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)8 && e.KeyChar != '-' && e.KeyChar != '.') {
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back && e.KeyChar != '-' && e.KeyChar != '.') {
                 e.Handled = true;
             }
         }
 
         private void txtYaxBy_KeyPress(object sender, KeyPressEventArgs e) {
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)8 && e.KeyChar != '-' && e.KeyChar != '.') {
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back && e.KeyChar != '-' && e.KeyChar != '.') {
                 e.Handled = true;
             }
         }
 
         private void txtYDivisor_KeyPress(object sender, KeyPressEventArgs e) {
             // The divisor allows a period but no minus sign, so a negative value cannot be typed.
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)8 && e.KeyChar != '.') {
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back && e.KeyChar != '.') {
                 e.Handled = true;
             }
         }
@@ -481,13 +481,13 @@ namespace X12GraphBatch {
         ////////////////////////////////////////////////////////
 
         private void txtYearStart_KeyPress(object sender, KeyPressEventArgs e) {
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)8) {
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back) {
                 e.Handled = true;
             }
         }
 
         private void txtYearEnd_KeyPress(object sender, KeyPressEventArgs e) {
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)8) {
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back) {
                 e.Handled = true;
             }
         }
@@ -497,18 +497,16 @@ namespace X12GraphBatch {
         /// with "Year"; the focus change is never cancelled.
         /// </summary>
         private void txtYearStart_Validating(object sender, CancelEventArgs e) {
-            string val = txtYearStart.Text;
             try {
-                Int16.Parse(val);
+                Int16.Parse(txtYearStart.Text);
             } catch {
                 txtYearStart.Text = "Year";
             }
         }
 
         private void txtYearEnd_Validating(object sender, CancelEventArgs e) {
-            string val = txtYearEnd.Text;
             try {
-                Int16.Parse(val);
+                Int16.Parse(txtYearEnd.Text);
             } catch {
                 txtYearEnd.Text = "Year";
             }
@@ -618,7 +616,7 @@ namespace X12GraphBatch {
         }
 
         private void txtOFFileName_KeyPress(object sender, KeyPressEventArgs e) {
-            if (!char.IsLetterOrDigit(e.KeyChar) && e.KeyChar != (char)8 && e.KeyChar != '_') {
+            if (!char.IsLetterOrDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back && e.KeyChar != '_') {
                 e.Handled = true;
             }
         }
@@ -678,7 +676,7 @@ namespace X12GraphBatch {
                 rdbIFPPTwo.Text = "Two";
                 rdbIFPPThree.Text = "Three: Not Recommended";
                 rdbIFPPOne.Checked = true;
-                rdbIFPPTwo.AccessibleName = "Two: Option 2 of 3"; ;
+                rdbIFPPTwo.AccessibleName = "Two: Option 2 of 3";
                 rdbIFPPThree.AccessibleName = "Three: Not Recommended - Option 3 of 3";
             } else {
                 rdbIFPPTwo.Text = "Two";
@@ -690,7 +688,7 @@ namespace X12GraphBatch {
         }
 
         private void txtIFFileName_KeyPress(object sender, KeyPressEventArgs e) {
-            if (!char.IsLetterOrDigit(e.KeyChar) && e.KeyChar != '_' && e.KeyChar != (char)8) {
+            if (!char.IsLetterOrDigit(e.KeyChar) && e.KeyChar != '_' && e.KeyChar != (char)Keys.Back) {
                 e.Handled = true;
             }
         }

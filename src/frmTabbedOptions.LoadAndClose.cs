@@ -36,7 +36,6 @@ namespace X12GraphBatch
 
         private void frmTabbedOptions_Load(object sender, EventArgs e)
         {
-            string msg = "";
             try
             {
                 Assembly assembly = Assembly.GetExecutingAssembly();
@@ -408,7 +407,7 @@ namespace X12GraphBatch
             }
             catch (Exception ex)
             {
-                MessageBox.Show(msg + "\n" + ex.Message);
+                MessageBox.Show("\n" + ex.Message);
             }
         }
 

@@ -71,7 +71,7 @@ namespace X12GraphBatch
 			// leaves inptfile at its default.
 			try
 			{
-				FileInfo worksFile = new FileInfo(oneLine);
+				new FileInfo(oneLine);
 				writeSAS.inptfile = oneLine;
 			}
 			catch
@@ -90,7 +90,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let inptdir =","").Trim(trimmer);
 			try
 			{
-				DirectoryInfo worksDirectory = new DirectoryInfo(oneLine);
+				new DirectoryInfo(oneLine);
 				writeSAS.inptdir = oneLine;
 			}
 			catch
@@ -274,8 +274,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let ltype1 =","").Trim(trimmer);
 			try
 			{
-				int lintype1 = Int32.Parse(oneLine);
-				writeSAS.ltypes[0] = lintype1;
+				writeSAS.ltypes[0] = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -291,8 +290,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let ltype2 =","").Trim(trimmer);
 			try
 			{
-				int lintype2 = Int32.Parse(oneLine);
-				writeSAS.ltypes[1] = lintype2;
+				writeSAS.ltypes[1] = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -308,8 +306,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let ltype3 =","").Trim(trimmer);
 			try
 			{
-				int lintype3 = Int32.Parse(oneLine);
-				writeSAS.ltypes[2] = lintype3;
+				writeSAS.ltypes[2] = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -325,8 +322,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let ltype4 =","").Trim(trimmer);
 			try
 			{
-				int lintype4 = Int32.Parse(oneLine);
-				writeSAS.ltypes[3] = lintype4;
+				writeSAS.ltypes[3] = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -342,8 +338,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let ltype5 =","").Trim(trimmer);
 			try
 			{
-				int lintype5 = Int32.Parse(oneLine);
-				writeSAS.ltypes[4] = lintype5;
+				writeSAS.ltypes[4] = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -359,8 +354,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let ltype6 =","").Trim(trimmer);
 			try
 			{
-				int lintype6 = Int32.Parse(oneLine);
-				writeSAS.ltypes[5] = lintype6;
+				writeSAS.ltypes[5] = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -376,8 +370,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let ltypeg =","").Trim(trimmer);
 			try
 			{
-				int lintypeg = Int32.Parse(oneLine);
-				writeSAS.ltypes[6] = lintypeg;
+				writeSAS.ltypes[6] = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -393,8 +386,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let lw1 =","").Trim(trimmer);
 			try
 			{
-				int linewidth1 = Int32.Parse(oneLine);
-				writeSAS.lwidths[0] = linewidth1;
+				writeSAS.lwidths[0] = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -410,8 +402,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let lw2 =","").Trim(trimmer);
 			try
 			{
-				int linewidth2 = Int32.Parse(oneLine);
-				writeSAS.lwidths[1] = linewidth2;
+				writeSAS.lwidths[1] = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -427,8 +418,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let lw3 =","").Trim(trimmer);
 			try
 			{
-				int linewidth3 = Int32.Parse(oneLine);
-				writeSAS.lwidths[2] = linewidth3;
+				writeSAS.lwidths[2] = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -444,8 +434,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let lw4 =","").Trim(trimmer);
 			try
 			{
-				int linewidth4 = Int32.Parse(oneLine);
-				writeSAS.lwidths[3] = linewidth4;
+				writeSAS.lwidths[3] = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -461,8 +450,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let lw5 =","").Trim(trimmer);
 			try
 			{
-				int linewidth5 = Int32.Parse(oneLine);
-				writeSAS.lwidths[4] = linewidth5;
+				writeSAS.lwidths[4] = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -478,8 +466,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let lw6 =","").Trim(trimmer);
 			try
 			{
-				int linewidth6 = Int32.Parse(oneLine);
-				writeSAS.lwidths[5] = linewidth6;
+				writeSAS.lwidths[5] = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -495,8 +482,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let lwn =","").Trim(trimmer);
 			try
 			{
-				int linewidthn = Int32.Parse(oneLine);
-				writeSAS.lwidths[6] = linewidthn;
+				writeSAS.lwidths[6] = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -562,8 +548,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let fontsize =","").Trim(trimmer);
 			try
 			{
-				int fontsize = Int32.Parse(oneLine);
-				writeSAS.fontsize = fontsize;
+				writeSAS.fontsize = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -579,8 +564,7 @@ namespace X12GraphBatch
 			oneLine = oneLine.Replace("%let spectsize =","").Trim(trimmer);
 			try
 			{
-				int spectsize = Int32.Parse(oneLine);
-				writeSAS.spectsize = spectsize;
+				writeSAS.spectsize = Int32.Parse(oneLine);
 			}
 			catch
 			{
@@ -614,8 +598,7 @@ namespace X12GraphBatch
 			{
 				try
 				{
-					Double dbl1 = Double.Parse(oneLine);
-					writeSAS.yaxmin = dbl1;
+					writeSAS.yaxmin = Double.Parse(oneLine);
 				}
 				catch
 				{
@@ -635,8 +618,7 @@ namespace X12GraphBatch
 			{
 				try
 				{
-					Double dbl1 = Double.Parse(oneLine);
-					writeSAS.yaxmax = dbl1;
+					writeSAS.yaxmax = Double.Parse(oneLine);
 				}
 				catch
 				{
@@ -656,8 +638,7 @@ namespace X12GraphBatch
 			{
 				try
 				{
-					Double dbl1 = Double.Parse(oneLine);
-					writeSAS.yaxby = dbl1;
+					writeSAS.yaxby = Double.Parse(oneLine);
 				}
 				catch
 				{
@@ -677,8 +658,7 @@ namespace X12GraphBatch
 			{
 				try
 				{
-					Double dbl1 = Double.Parse(oneLine);
-					writeSAS.ydivisor = dbl1;
+					writeSAS.ydivisor = Double.Parse(oneLine);
 				}
 				catch
 				{
@@ -712,8 +692,7 @@ namespace X12GraphBatch
 			{
 				try
 				{
-					int gridlinemo = Int32.Parse(oneLine);
-					writeSAS.gridlinemo = gridlinemo;
+					writeSAS.gridlinemo = Int32.Parse(oneLine);
 				}
 				catch
 				{
@@ -732,8 +711,7 @@ namespace X12GraphBatch
 			{
 				try
 				{
-					int numtrendx = Int32.Parse(oneLine);
-					writeSAS.numtrendx = numtrendx;
+					writeSAS.numtrendx = Int32.Parse(oneLine);
 				}
 				catch
 				{
@@ -815,8 +793,7 @@ namespace X12GraphBatch
 			{
 				try
 				{
-					int dashevery = Int32.Parse(oneLine);
-					writeSAS.dashevery = dashevery;
+					writeSAS.dashevery = Int32.Parse(oneLine);
 				}
 				catch
 				{
@@ -895,8 +872,7 @@ namespace X12GraphBatch
 
 			try
 			{
-				int fontsize = Int32.Parse(txtFontSize.Text.Trim());
-				writeSAS.fontsize = fontsize;
+				writeSAS.fontsize = Int32.Parse(txtFontSize.Text.Trim());
 			}
 			catch
 			{
@@ -907,8 +883,7 @@ namespace X12GraphBatch
 			
 			try
 			{
-				int spectrumsize = Int32.Parse(txtSpectrumSize.Text.Trim());
-				writeSAS.spectsize = spectrumsize;
+				writeSAS.spectsize = Int32.Parse(txtSpectrumSize.Text.Trim());
 			}
 			catch
 			{
@@ -1320,7 +1295,7 @@ namespace X12GraphBatch
 						}
 						// The FileInfo only tests that folder plus name forms a legal path. No
 						// .gif file is created.
-						FileInfo file = new FileInfo(folder + toTest +".gif");
+						new FileInfo(folder + toTest +".gif");
 						writeSAS.graphfilename = toTest;
 					}
 					catch
@@ -1435,7 +1410,7 @@ namespace X12GraphBatch
 						{
 							folder+= "\\";
 						}
-						FileInfo file = new FileInfo(folder + toTest +".gif");
+						new FileInfo(folder + toTest +".gif");
 						writeSAS.graphfilename = toTest;
 					}
 					catch
