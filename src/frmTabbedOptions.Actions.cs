@@ -1042,7 +1042,7 @@ namespace X12GraphBatch {
             }
         }
 
-        private void heToolStripMenuItem_Click(object sender, EventArgs e) {
+        private void showHelpToolStripMenuItem_Click(object sender, EventArgs e) {
             MessageBox.Show("The documentation for the interface can be downloaded at https://www.statsagency.example/data/software/x13as/x13graph/x13gb-interface.html " +
                             "\n\nPlease report any problems to graphsupport@statsagency.example.", "X-13-Graph Interface Help");
         }

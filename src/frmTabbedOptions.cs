@@ -175,7 +175,7 @@ namespace X12GraphBatch
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem heToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem showHelpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem newProgramToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openProgramToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;

@@ -125,7 +125,7 @@ namespace X13GraphBatch.Tests
             frmTabbedOptions form = Ui.Start();
             string messages = Ui.Reply(DialogResult.OK, () =>
             {
-                Ui.Click(form, "heToolStripMenuItem_Click");
+                Ui.Click(form, "showHelpToolStripMenuItem_Click");
                 Ui.Click(form, "aboutToolStripMenuItem_Click");
             });
             Assert.Contains("The documentation for the interface", messages);
