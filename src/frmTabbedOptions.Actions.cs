@@ -835,26 +835,26 @@ namespace X12GraphBatch {
                     writeSAS = new SASForm();
 
                     string sError = "";
-                    string tempString = "";
+                    string recordResult = "";
                     TabPage errorPage = null;
                     // Fill in the Location P variables.
-                    tempString = RecordLocationChanges();
-                    if (!tempString.Equals("OK")) {
-                        sError = tempString;
+                    recordResult = RecordLocationChanges();
+                    if (!recordResult.Equals("OK")) {
+                        sError = recordResult;
                         errorPage = tabLocation;
                     }
                     // Error check and fill in Font P variables
-                    tempString = RecordFontChanges();
-                    if (!tempString.Equals("OK")) {
-                        sError = sError + tempString;
+                    recordResult = RecordFontChanges();
+                    if (!recordResult.Equals("OK")) {
+                        sError = sError + recordResult;
                         if (errorPage == null) {
                             errorPage = tabFont;
                         }
                     }
                     // Error check and fill in Axis P variables
-                    tempString = RecordAxisChanges();
-                    if (!tempString.Equals("OK")) {
-                        sError = sError + tempString;
+                    recordResult = RecordAxisChanges();
+                    if (!recordResult.Equals("OK")) {
+                        sError = sError + recordResult;
                         if (errorPage == null) {
                             errorPage = tabAxis;
                         }
@@ -864,9 +864,9 @@ namespace X12GraphBatch {
                     // Record misc. information
                     RecordMiscChanges();
                     // Error check and fill in Output P variables
-                    tempString = RecordOutputChanges();
-                    if (!tempString.Equals("OK")) {
-                        sError = sError + tempString;
+                    recordResult = RecordOutputChanges();
+                    if (!recordResult.Equals("OK")) {
+                        sError = sError + recordResult;
                         if (errorPage == null) {
                             errorPage = tabOutput;
                         }
@@ -897,26 +897,26 @@ namespace X12GraphBatch {
                 writeSAS = new SASForm();
 
                 string sError = "";
-                string tempString = "";
+                string recordResult = "";
                 TabPage errorPage = null;
                 // Fill in the Location P variables.
-                tempString = RecordLocationChanges();
-                if (!tempString.Equals("OK")) {
-                    sError = tempString;
+                recordResult = RecordLocationChanges();
+                if (!recordResult.Equals("OK")) {
+                    sError = recordResult;
                     errorPage = tabLocation;
                 }
                 // Error check and fill in Font P variables
-                tempString = RecordFontChanges();
-                if (!tempString.Equals("OK")) {
-                    sError = sError + tempString;
+                recordResult = RecordFontChanges();
+                if (!recordResult.Equals("OK")) {
+                    sError = sError + recordResult;
                     if (errorPage == null) {
                         errorPage = tabFont;
                     }
                 }
                 // Error check and fill in Axis P variables
-                tempString = RecordAxisChanges();
-                if (!tempString.Equals("OK")) {
-                    sError = sError + tempString;
+                recordResult = RecordAxisChanges();
+                if (!recordResult.Equals("OK")) {
+                    sError = sError + recordResult;
                     if (errorPage == null) {
                         errorPage = tabAxis;
                     }
@@ -926,9 +926,9 @@ namespace X12GraphBatch {
                 // Record misc. information
                 RecordMiscChanges();
                 // Error check and fill in Output P variables
-                tempString = RecordOutputChanges();
-                if (!tempString.Equals("OK")) {
-                    sError = sError + tempString;
+                recordResult = RecordOutputChanges();
+                if (!recordResult.Equals("OK")) {
+                    sError = sError + recordResult;
                     if (errorPage == null) {
                         errorPage = tabOutput;
                     }

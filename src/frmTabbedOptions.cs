@@ -222,27 +222,27 @@ namespace X12GraphBatch
             writeSAS = new SASForm();
 
             string errorString = "";
-            string error1;
+            string recordResult;
             TabPage displayTab = null;
 
             // Each Record step returns the literal "OK" on success and otherwise an error text;
             // any other string, including an empty one, counts as an error and is appended.
-            error1 = RecordLocationChanges();
+            recordResult = RecordLocationChanges();
             // The location tab is checked first, so when it fails it always becomes the tab shown,
             // ahead of later failures.
-            if(!(error1.Equals("OK")))
+            if(!(recordResult.Equals("OK")))
             {
                 // Plain assignment is safe here only because this is the first check; later checks
                 // must append with += or earlier messages are lost.
-                errorString = error1;
+                errorString = recordResult;
                 displayTab = tabLocation;
             }
             // Validation continues after a failure so the user sees every error at once rather
             // than one per attempt.
-            error1 = RecordFontChanges();
-            if(! error1.Equals("OK"))
+            recordResult = RecordFontChanges();
+            if(! recordResult.Equals("OK"))
             {
-                errorString += error1;
+                errorString += recordResult;
                 // Only the first failing tab is kept, in tab order Location, Font, Axis, Output;
                 // later failures add text but never move the displayed tab.
                 if(displayTab == null)
@@ -253,10 +253,10 @@ namespace X12GraphBatch
 
             // Checks are not short-circuited, so every Record method must tolerate being called
             // when an earlier tab already holds invalid input.
-            error1 = RecordAxisChanges();
-            if(!error1.Equals("OK"))
+            recordResult = RecordAxisChanges();
+            if(!recordResult.Equals("OK"))
             {
-                errorString += error1;
+                errorString += recordResult;
                 if(displayTab == null)
                 {
                     displayTab = tabAxis;
@@ -268,10 +268,10 @@ namespace X12GraphBatch
             RecordMiscChanges();
             // Output is validated after the appearance and miscellaneous steps, so those two
             // record their values even when the run is later rejected.
-            error1 = RecordOutputChanges();
-            if(!error1.Equals("OK"))
+            recordResult = RecordOutputChanges();
+            if(!recordResult.Equals("OK"))
             {
-                errorString += error1;
+                errorString += recordResult;
                 if(displayTab == null)
                 {
                     displayTab = tabOutput;
